@@ -1,0 +1,74 @@
+using System;
+using System.Windows.Forms;
+using calleZo.Repositories.BaseRepos;
+using calleZo.DataLink;
+using calleZo.Controls;
+using calleZo.Forms.Base;
+using calleZo.Forms.Geographic;
+using calleZo.MessageBoxes;
+using System.Data.Entity;
+using DevExpress.XtraGrid;
+using calleZo.Repositories;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Base;
+using DevExpress.XtraLayout;
+using calleZo.Repositories.Departments;
+using calleZo.DataMaps;
+using calleZo.DataEntities.BaseRepos;
+using calleZo.Utilities;
+using calleZo.Properties;
+using System.Data.Entity.SqlServer;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace calleZo.Forms.Geographic
+{
+    public partial class GeographicMain : BaseForm
+    {
+        /// <summary>
+        /// Menu window for the geographic screens; each click builds and shows a new window without
+        /// tracking earlier ones.
+        /// </summary>
+        public GeographicMain()
+        {
+            InitializeComponent();
+        }
+
+        #region Events
+        private void ctrlCountries_Click(object sender, EventArgs e)
+        {
+            // The cursor is changed on this menu window only, and only while the new screen is
+            // being built.
+            this.Cursor = Cursors.WaitCursor;
+            Countries frm = new Countries();
+            frm.Show();
+            // Not reached when construction throws, which leaves the wait cursor showing here.
+            this.Cursor = Cursors.Default;
+        }
+
+        private void ctrlCities_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            Cities frm = new Cities();
+            frm.Show();
+            this.Cursor = Cursors.Default;
+        }
+
+        private void ctrlRegions_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            // Show is non-modal, so the regions screen runs alongside this menu and any other open
+            // screens.
+            Regions frm = new Regions();
+            frm.Show();
+            this.Cursor = Cursors.Default;
+        }
+
+        #endregion
+
+    }
+}

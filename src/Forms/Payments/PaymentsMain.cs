@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Forms;
+using calleZo.Repositories.BaseRepos;
+using calleZo.DataLink;
+using calleZo.Controls;
+using calleZo.Forms.Base;
+using calleZo.Forms.Payments;
+using calleZo.MessageBoxes;
+using System.Data.Entity;
+using DevExpress.XtraGrid;
+using calleZo.Repositories;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Base;
+using DevExpress.XtraLayout;
+using calleZo.Repositories.Departments;
+using calleZo.DataMaps;
+using calleZo.DataEntities.BaseRepos;
+using calleZo.Utilities;
+using System.Data.Entity.SqlServer;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace calleZo.Forms.Payments
+{
+    public partial class PaymentsMain : BaseForm
+    {
+        /// <summary>
+        /// Menu window whose buttons each open a new, independent payments screen; nothing is kept,
+        /// so every click creates another window.
+        /// </summary>
+        public PaymentsMain()
+        {
+            InitializeComponent();
+        }
+
+        #region Events
+        private void ctrlBanks_Click(object sender, EventArgs e)
+        {
+            // The wait cursor covers only the construction of the screen; Show returns at once
+            // without waiting for it to close, so the cursor resets right after.
+            this.Cursor = Cursors.WaitCursor;
+            // A fresh instance on every click means repeated clicks open duplicate windows rather
+            // than focusing an existing one.
+            Banks frm = new Banks();
+            frm.Show();
+            // If the constructor throws, this line is skipped and the wait cursor stays on this
+            // window.
+            this.Cursor = Cursors.Default;
+        }
+
+        private void ctrlBankAccount_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            BankAccounts frm = new BankAccounts();
+            frm.Show();
+            this.Cursor = Cursors.Default;
+        }
+
+        private void ctrlPaymentTerm_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            PaymentTypes frm = new PaymentTypes();
+            frm.Show();
+            this.Cursor = Cursors.Default;
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+namespace calleZo.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class add_comments_to_salesOrders : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(add_comments_to_salesOrders));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201911190851595_add_comments_to_salesOrders"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

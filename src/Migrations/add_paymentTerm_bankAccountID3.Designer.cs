@@ -1,0 +1,28 @@
+namespace calleZo.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class add_paymentTerm_bankAccountID3 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(add_paymentTerm_bankAccountID3));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201911181438215_add_paymentTerm_bankAccountID3"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

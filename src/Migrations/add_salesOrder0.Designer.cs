@@ -1,0 +1,24 @@
+namespace calleZo.Migrations {
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class add_salesOrder0 : IMigrationMetadata {
+        
+        private readonly ResourceManager Resources = new ResourceManager(typeof(add_salesOrder0));
+        
+        string IMigrationMetadata.Id {
+            get { return "201911120735511_add_salesOrder0"; }
+        }
+        
+        string IMigrationMetadata.Source {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

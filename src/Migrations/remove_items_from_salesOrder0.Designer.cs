@@ -1,0 +1,24 @@
+namespace calleZo.Migrations {
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class remove_items_from_salesOrder0 : IMigrationMetadata {
+        
+        private readonly ResourceManager Resources = new ResourceManager(typeof(remove_items_from_salesOrder0));
+        
+        string IMigrationMetadata.Id {
+            get { return "201911120745493_remove_items_from_salesOrder0"; }
+        }
+        
+        string IMigrationMetadata.Source {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

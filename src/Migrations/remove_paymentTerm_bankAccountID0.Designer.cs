@@ -1,0 +1,28 @@
+namespace calleZo.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class remove_paymentTerm_bankAccountID0 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(remove_paymentTerm_bankAccountID0));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201911181421083_remove_paymentTerm_bankAccountID0"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}
