@@ -9,14 +9,6 @@ using calleZo.Data;
 using calleZo.Data.Bases;
 using calleZo.Data.Interfaces;
 
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace calleZo.Forms.Base
 {

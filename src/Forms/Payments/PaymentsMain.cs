@@ -1,28 +1,9 @@
 using System;
 using System.Windows.Forms;
-using calleZo.Repositories.BaseRepos;
-using calleZo.DataLink;
-using calleZo.Controls;
 using calleZo.Forms.Base;
 using calleZo.Forms.Payments;
-using calleZo.MessageBoxes;
 using System.Data.Entity;
-using DevExpress.XtraGrid;
-using calleZo.Repositories;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraGrid.Base;
-using DevExpress.XtraLayout;
-using calleZo.Repositories.Departments;
-using calleZo.DataMaps;
-using calleZo.DataEntities.BaseRepos;
-using calleZo.Utilities;
 using System.Data.Entity.SqlServer;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace calleZo.Forms.Payments
 {
