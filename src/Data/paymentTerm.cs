@@ -20,10 +20,9 @@ namespace calleZo.Data
         public string comments { get; set; }
 
         /// <summary>
-        /// The key is a non-nullable Guid, so EF treats the relationship as required and enables
-        /// cascade delete by default.
+        /// The key is a nullable Guid, so a payment term can exist without a bank account.
         /// </summary>
-        public Guid bankAccountID { get; set; }
+        public Guid? bankAccountID { get; set; }
 
         public virtual bankAccount bankAccount { get; set; }
 

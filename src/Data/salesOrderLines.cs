@@ -61,7 +61,7 @@ namespace calleZo.Data
 
         public Double lineValue { get; set; }
 
-        public Guid lineTypeID { get; set; }
+        public Guid? lineTypeID { get; set; }
         public virtual SalesOrdersLinesType lineType { get; set; }
 
 

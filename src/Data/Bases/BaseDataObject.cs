@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity.Core.Objects;
 using calleZo.Data.Interfaces;
 using DevExpress.XtraEditors;
 
@@ -27,15 +28,19 @@ namespace calleZo.Data.Bases
         }
 
         /// <summary>
-        /// Needs a public parameterless constructor on the runtime type. If creation fails it shows
-        /// an error and returns null.
+        /// Needs a public parameterless constructor on the entity type. The new object is added to
+        /// dbContext. If creation fails it shows an error and returns null.
         /// </summary>
         public IDataObjectInternal getNewItem(gallenexDB dbContext)
         {
             IDataObjectInternal returnValue = null;
             try
             {
-                returnValue =(IDataObjectInternal) Activator.CreateInstance(this.GetType());
+                // A lazy-loading proxy is made new as its entity type, which is also the set it is
+                // added to.
+                Type entityType = ObjectContext.GetObjectType(this.GetType());
+                returnValue =(IDataObjectInternal) Activator.CreateInstance(entityType);
+                dbContext.Set(entityType).Add(returnValue);
             }
             catch (Exception e)
             {

@@ -101,6 +101,8 @@ namespace calleZo.Forms.Base
                 // The saved record is replaced by a fresh one built on the same dbContext. Later
                 // clicks act on the new record.
                 this.currentItem = currentItem.getNewItem(dbContext);
+                // The form binds currentItem when it loads, so it loads again to show the new record.
+                this.OnLoad(EventArgs.Empty);
 
             }
         }
@@ -114,7 +116,7 @@ namespace calleZo.Forms.Base
         {
             if (this.bbiReset.Links.Count == 1)
             {
-
+                new calleZo.CodeUtils.Utility(dbContext).UndoingChangesDbContextLevel();
             }
         }
 
@@ -127,7 +129,10 @@ namespace calleZo.Forms.Base
         {
             if (this.bbiDelete.Links.Count == 1)
             {
-
+                dbContext.Set(System.Data.Entity.Core.Objects.ObjectContext.GetObjectType(currentItem.GetType())).Remove(currentItem);
+                this.currentItem.save(dbContext);
+                // The record is gone, so the form closes.
+                this.Close();
             }
         }
 

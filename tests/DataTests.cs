@@ -1,0 +1,230 @@
+using System;
+using System.Data.Entity;
+using System.Linq;
+using calleZo.Data;
+using calleZo.Data.Auth;
+using Xunit;
+
+namespace calleZo.Tests
+{
+    /// <summary>
+    /// gallenexDB against the MariaDB database "gallenex" (scripts/setup-db.sh). Every test uses
+    /// codes of its own and removes the rows it added.
+    /// </summary>
+    public class DataTests
+    {
+        private static string NewCode()
+        {
+            return "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        private static void Remove<T>(Func<gallenexDB, IQueryable<T>> rows) where T : class
+        {
+            using (var db = new gallenexDB())
+            {
+                db.Set<T>().RemoveRange(rows(db).ToList());
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void RowsAreAddedChangedAndDeleted()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    var unit = new measurementUnit { code = code, description = "τεμάχιο" };
+                    db.ItemMesUnitFactors.Add(new itemMesUnitFactors
+                    {
+                        item = new item { code = code, description = "είδος" },
+                        measurementUnitA = unit, measurementUnitB = unit, factor = 0.1 + 0.2
+                    });
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    var factor = db.ItemMesUnitFactors.FirstOrDefault(f => f.item.code == code);
+                    Assert.Equal(0.1 + 0.2, factor.factor);
+                    factor.factor = 2.5;
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    var factor = db.ItemMesUnitFactors.Single(f => f.item.code == code);
+                    Assert.Equal(2.5, factor.factor);
+                    db.ItemMesUnitFactors.Remove(factor);
+                    db.SaveChanges();
+                    Assert.Equal(0, db.ItemMesUnitFactors.Count(f => f.item.code == code));
+                    Assert.Equal("είδος", db.Items.Single(i => i.code == code).description);
+                }
+            }
+            finally
+            {
+                Remove(db => db.ItemMesUnitFactors.Where(f => f.item.code == code));
+                Remove(db => db.Items.Where(i => i.code == code));
+                Remove(db => db.MeasurementUnits.Where(u => u.code == code));
+            }
+        }
+
+        [Fact]
+        public void NavigationPropertiesLoadLazily()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    db.BankAccounts.Add(new bankAccount { code = code, bank = new bank { code = code, description = "Τράπεζα" } });
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    var account = db.BankAccounts.Where(a => a.code == code).FirstOrDefault();
+                    Assert.Equal("Τράπεζα", account.bank.description);
+                }
+            }
+            finally
+            {
+                Remove(db => db.BankAccounts.Where(a => a.code == code));
+                Remove(db => db.Banks.Where(b => b.code == code));
+            }
+        }
+
+        [Fact]
+        public void SaveChangesOfOneTypeLeavesOtherChangesPending()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    var pendingItem = new item { code = code };
+                    db.Banks.Add(new bank { code = code });
+                    db.Items.Add(pendingItem);
+
+                    Assert.Equal(1, db.SaveChanges<bank>());
+
+                    Assert.Equal(EntityState.Added, db.Entry(pendingItem).State);
+                    using (var other = new gallenexDB())
+                    {
+                        Assert.Equal(1, other.Banks.Count(b => b.code == code));
+                        Assert.Equal(0, other.Items.Count(i => i.code == code));
+                    }
+                    Assert.Equal(1, db.SaveChanges());
+                }
+            }
+            finally
+            {
+                Remove(db => db.Banks.Where(b => b.code == code));
+                Remove(db => db.Items.Where(i => i.code == code));
+            }
+        }
+
+        [Fact]
+        public void NewCustomerAndOrderTakeTheCodeAfterTheHighestNumericOne()
+        {
+            string code = NewCode();
+            long customerCode = long.Parse(new customer().code) + 1000;
+            long orderCode = long.Parse(new salesOrder().code) + 1000;
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    var country = new country { code = code };
+                    var city = new city { code = code, region = new region { code = code, country = country } };
+                    var numbered = new customer { code = customerCode.ToString(), description = code, city = city };
+                    db.Customers.Add(numbered);
+                    db.Customers.Add(new customer { code = (customerCode + 5000) + "X", description = code, city = city });
+                    db.SalesOrders.Add(new salesOrder { code = orderCode.ToString(), comments = code, customer = numbered });
+                    db.SaveChanges();
+                }
+
+                Assert.Equal((customerCode + 1).ToString(), new customer().code);
+                Assert.Equal((orderCode + 1).ToString(), new salesOrder().code);
+            }
+            finally
+            {
+                Remove(db => db.SalesOrders.Where(o => o.comments == code));
+                Remove(db => db.Customers.Where(c => c.description == code));
+                Remove(db => db.Cities.Where(c => c.code == code));
+                Remove(db => db.Regions.Where(r => r.code == code));
+                Remove(db => db.Countries.Where(c => c.code == code));
+            }
+        }
+
+        [Fact]
+        public void CountFiltersOnAVariable()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    db.Clients.Add(new client { terminalString = code });
+                    db.Clients.Add(new client { terminalString = code + "-other" });
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    string terminalString = code;
+                    Assert.Equal(1, db.Clients.Where(x => x.terminalString == terminalString).Count());
+                }
+            }
+            finally
+            {
+                string other = code + "-other";
+                Remove(db => db.Clients.Where(c => c.terminalString == code || c.terminalString == other));
+            }
+        }
+
+        [Fact]
+        public void MissingOptionalForeignKeyReadsBackAsNull()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    db.PaymentTerms.Add(new paymentTerm { code = code });
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    var term = db.PaymentTerms.Single(t => t.code == code && t.bankAccountID == null);
+                    Assert.Null(term.bankAccount);
+                }
+            }
+            finally
+            {
+                Remove(db => db.PaymentTerms.Where(t => t.code == code));
+            }
+        }
+
+        [Fact]
+        public void SkipAndTakeKeepTheSortOrder()
+        {
+            string code = NewCode();
+            try
+            {
+                using (var db = new gallenexDB())
+                {
+                    foreach (int n in new[] { 3, 1, 5, 2, 4 })
+                        db.Items.Add(new item { code = code + n, description = code });
+                    db.SaveChanges();
+                }
+                using (var db = new gallenexDB())
+                {
+                    var codes = db.Items.Where(i => i.description == code)
+                        .OrderByDescending(i => i.code).Skip(1).Take(3).Select(i => i.code).ToList();
+                    Assert.Equal(new[] { code + 4, code + 3, code + 2 }, codes);
+                }
+            }
+            finally
+            {
+                Remove(db => db.Items.Where(i => i.description == code));
+            }
+        }
+    }
+}
