@@ -217,6 +217,10 @@ namespace DevExpress.XtraGrid
         private int initCount;
         private bool built;
         private SearchLookUpEdit openLookup;
+        private IBindingList watchedSource;
+        private string boundProperties;
+        private string boundDetailProperties;
+        private Type detailItemType;
 
         public GridControl()
         {
@@ -233,6 +237,7 @@ namespace DevExpress.XtraGrid
             detailGrid.Height = 150;
             detailGrid.Visible = false;
             detailGrid.DataSource = detailSource;
+            detailSource.ListChanged += DetailSourceListChanged;
 
             splitter = new Splitter();
             splitter.Dock = DockStyle.Bottom;
@@ -270,7 +275,12 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
+                if (watchedSource != null)
+                    watchedSource.ListChanged -= SourceListChanged;
                 dataSource = value;
+                watchedSource = value as IBindingList;
+                if (watchedSource != null)
+                    watchedSource.ListChanged += SourceListChanged;
                 if (built)
                     Build();
             }
@@ -322,8 +332,13 @@ namespace DevExpress.XtraGrid
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 foreach (RepositoryItemSearchLookUpEdit lookup in lookups)
                     lookup.Changed -= LookupChanged;
+                if (watchedSource != null)
+                    watchedSource.ListChanged -= SourceListChanged;
+                detailSource.ListChanged -= DetailSourceListChanged;
+            }
             base.Dispose(disposing);
         }
 
@@ -358,18 +373,23 @@ namespace DevExpress.XtraGrid
             lookups.Clear();
 
             GridView main = mainView as GridView;
-            ShowView(mainGrid, main, ItemProperties(dataSource, null));
-            mainGrid.DataSource = dataSource;
+            PropertyDescriptorCollection properties = ItemProperties(dataSource, null);
+            ShowView(mainGrid, main, properties);
+            boundProperties = Names(properties);
+            Rebind(mainGrid, dataSource);
 
             GridLevelNode level = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
             detailGrid.Visible = splitter.Visible = level != null;
             if (level != null)
             {
+                detailItemType = RelationItemType(dataSource, level.RelationName);
                 ShowView(detailGrid, (GridView)level.LevelTemplate, ItemProperties(dataSource, level.RelationName));
+                ShowDetail();
+                boundDetailProperties = Names(ListBindingHelper.GetListItemProperties(detailSource));
+                Rebind(detailGrid, detailSource);
                 if (detailGrid.Height > Height / 2 && Height > 0)
                     detailGrid.Height = Height / 3;
             }
-            ShowDetail();
             ShowPosition();
         }
 
@@ -381,11 +401,63 @@ namespace DevExpress.XtraGrid
             PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(source);
             if (relation == null)
                 return properties;
-            PropertyDescriptor child = properties.Find(relation, true);
+            Type itemType = RelationItemType(source, relation);
+            return itemType == null ? PropertyDescriptorCollection.Empty : TypeDescriptor.GetProperties(itemType);
+        }
+
+        // The type of the rows of the relation collection of the source's rows.
+        private static Type RelationItemType(object source, string relation)
+        {
+            PropertyDescriptor child = ListBindingHelper.GetListItemProperties(source).Find(relation, true);
             if (child == null)
-                return PropertyDescriptorCollection.Empty;
+                return null;
             Type itemType = ListBindingHelper.GetListItemType(child.PropertyType);
-            return itemType == null || itemType == child.PropertyType ? PropertyDescriptorCollection.Empty : TypeDescriptor.GetProperties(itemType);
+            return itemType == child.PropertyType ? null : itemType;
+        }
+
+        private static string Names(PropertyDescriptorCollection properties)
+        {
+            return string.Join(",", properties.Cast<PropertyDescriptor>().Select(p => p.Name));
+        }
+
+        // Mono's DataGridView keeps the cells' link to the properties of the rows it was first bound
+        // to, so the grid is bound again whenever the rows of its source have other properties (a
+        // BindingSource whose DataSource was replaced).
+        private static void Rebind(DataGridView grid, object source)
+        {
+            grid.DataSource = null;
+            grid.DataSource = source;
+        }
+
+        private void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!built || initCount > 0 || e.ListChangedType == ListChangedType.ItemChanged
+                || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted
+                || e.ListChangedType == ListChangedType.ItemMoved)
+                return;
+            if (Names(ItemProperties(dataSource, null)) != boundProperties)
+                Later(Build);
+        }
+
+        private void DetailSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!built || !detailGrid.Visible || e.ListChangedType != ListChangedType.Reset)
+                return;
+            string names = Names(ListBindingHelper.GetListItemProperties(detailSource));
+            if (names != boundDetailProperties)
+            {
+                boundDetailProperties = names;
+                Later(delegate { Rebind(detailGrid, detailSource); });
+            }
+        }
+
+        // Runs after the current event when the control is on screen, at once otherwise.
+        private void Later(MethodInvoker action)
+        {
+            if (IsHandleCreated)
+                BeginInvoke(action);
+            else
+                action();
         }
 
         // Makes the grid's columns from the view's visible columns, in VisibleIndex order.
@@ -459,7 +531,10 @@ namespace DevExpress.XtraGrid
                 PropertyDescriptor relation = TypeDescriptor.GetProperties(row).Find(level.RelationName, true);
                 rows = relation == null ? null : relation.GetValue(row);
             }
-            if (!ReferenceEquals(detailSource.DataSource, rows))
+            // Without rows the source gets their type, so the grid keeps the same columns.
+            if (rows == null)
+                rows = detailItemType;
+            if (!Equals(detailSource.DataSource, rows))
                 detailSource.DataSource = rows;
         }
 

@@ -119,6 +119,7 @@ namespace DevExpress.XtraLayout
         private readonly Label emptyLabel = new Label();
         private readonly Dictionary<Control, Rectangle> designBounds = new Dictionary<Control, Rectangle>();
         private LayoutControlGroup root;
+        private SizeF scale = new SizeF(1f, 1f);
         private int initCount;
         private bool arranging;
 
@@ -153,6 +154,9 @@ namespace DevExpress.XtraLayout
         {
             if (initCount > 0)
                 initCount--;
+            int right, bottom;
+            if (initCount == 0)
+                RecordDesignBounds(Placed(out right, out bottom));
             PerformLayout();
             Invalidate();
         }
@@ -224,23 +228,23 @@ namespace DevExpress.XtraLayout
                     placed[0].Key.Control.Bounds = ClientRectangle;
                 return;
             }
+            RecordDesignBounds(placed);
 
-            foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
-                if (!designBounds.ContainsKey(entry.Key.Control))
-                    designBounds[entry.Key.Control] = entry.Key.Control.Bounds;
-
+            // Designer units become pixels through the form's automatic scaling (a wider font
+            // under Mono makes everything wider).
+            double sx = scale.Width, sy = scale.Height;
             // The margins around the items, as the designer left them.
-            int marginX = Math.Max(0, (design.Width - right) / 2);
-            int marginY = Math.Max(0, (design.Height - bottom) / 2);
+            double marginX = Math.Max(0, (design.Width - right) / 2) * sx;
+            double marginY = Math.Max(0, (design.Height - bottom) / 2) * sy;
 
             // The least size the layout shrinks to: the width down to a share of the designer width,
             // the items along the bottom edge down to a minimum height.
-            int minWidth = 2 * marginX + (int)(right * MinimumWidthFactor);
+            int minWidth = (int)(2 * marginX + right * sx * MinimumWidthFactor);
             int shrink = int.MaxValue;
             foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
                 if (entry.Value.Bottom == bottom)
-                    shrink = Math.Min(shrink, Math.Max(0, designBounds[entry.Key.Control].Height - MinimumStretchedHeight));
-            int minHeight = design.Height - (shrink == int.MaxValue ? 0 : shrink);
+                    shrink = Math.Min(shrink, Math.Max(0, (int)(designBounds[entry.Key.Control].Height * sy) - MinimumStretchedHeight));
+            int minHeight = (int)(design.Height * sy) - (shrink == int.MaxValue ? 0 : shrink);
 
             Size client = ClientSize;
             bool needH = client.Width < minWidth;
@@ -258,20 +262,49 @@ namespace DevExpress.XtraLayout
             int offsetX = needH ? hScroll.Value : 0;
             int offsetY = needV ? vScroll.Value : 0;
 
-            double factor = (layoutWidth - 2 * marginX) / (double)right;
-            int extraHeight = layoutHeight - design.Height;
+            // Across, every item keeps its share of the width; down, the items along the bottom
+            // edge take the height gained or lost.
+            double factor = (layoutWidth - 2 * marginX) / (right * sx);
+            int extraHeight = layoutHeight - (int)(design.Height * sy);
             foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
             {
                 Control control = entry.Key.Control;
                 Rectangle item = entry.Value;
                 Rectangle was = designBounds[control];
-                int itemLeft = marginX + (int)Math.Round(item.Left * factor);
-                int itemRight = marginX + (int)Math.Round(item.Right * factor);
-                int left = itemLeft + (was.Left - (marginX + item.Left));
-                int controlWidth = Math.Max(10, itemRight - itemLeft - (item.Width - was.Width));
-                int controlHeight = was.Height + (item.Bottom == bottom ? extraHeight : 0);
-                control.Bounds = new Rectangle(left - offsetX, was.Top - offsetY, controlWidth, Math.Max(10, controlHeight));
+                double itemLeft = marginX + item.Left * sx * factor;
+                double itemRight = marginX + item.Right * sx * factor;
+                // The space the designer left between the item's edges and its control (caption,
+                // padding) keeps its scaled size.
+                double insetLeft = (was.Left - (design.Width - right) / 2 - item.Left) * sx;
+                double insetRight = (item.Right + (design.Width - right) / 2 - was.Right) * sx;
+                int left = (int)Math.Round(itemLeft + insetLeft);
+                int controlWidth = Math.Max(10, (int)Math.Round(itemRight - insetRight) - left);
+                int top = (int)Math.Round(was.Top * sy);
+                int controlHeight = (int)Math.Round(was.Height * sy) + (item.Bottom == bottom ? extraHeight : 0);
+                control.Bounds = new Rectangle(left - offsetX, top - offsetY, controlWidth, Math.Max(10, controlHeight));
             }
+        }
+
+        // The designer's bounds of the controls, in designer units, taken before the layout first
+        // moves them.
+        private void RecordDesignBounds(List<KeyValuePair<LayoutControlItem, Rectangle>> placed)
+        {
+            foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
+            {
+                Control control = entry.Key.Control;
+                if (designBounds.ContainsKey(control))
+                    continue;
+                Rectangle b = control.Bounds;
+                designBounds[control] = new Rectangle((int)Math.Round(b.X / scale.Width), (int)Math.Round(b.Y / scale.Height),
+                    (int)Math.Round(b.Width / scale.Width), (int)Math.Round(b.Height / scale.Height));
+            }
+        }
+
+        // The form's automatic scaling scales the layout too.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
         }
 
         private static void ShowScrollBar(ScrollBar bar, bool visible, int content, int view, Rectangle bounds)
@@ -301,9 +334,10 @@ namespace DevExpress.XtraLayout
                 Control control = item.Control;
                 if (!item.TextVisible || string.IsNullOrEmpty(item.Text) || !control.Visible)
                     continue;
-                int width = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
+                // The box is TextSize wide (scaled), or wider when the text needs more.
+                int width = Math.Max((int)(item.TextSize.Width * scale.Width), TextRenderer.MeasureText(item.Text, Font).Width);
                 Rectangle caption = new Rectangle(control.Left - CaptionGap - width, control.Top, width, control.Height);
-                TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+                TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine;
                 HorzAlignment alignment = item.AppearanceItemCaption.Options.UseTextOptions ? item.AppearanceItemCaption.TextOptions.HAlignment : HorzAlignment.Near;
                 if (alignment == HorzAlignment.Far)
                     flags |= TextFormatFlags.Right;

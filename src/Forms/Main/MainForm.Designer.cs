@@ -74,7 +74,6 @@ namespace calleZo.Forms.Main
             this.Controls.Add(this.mainAccordionControl);
             this.Name = "MainForm";
             this.Text = "calleZo";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.ResumeLayout(false);
 
         }
