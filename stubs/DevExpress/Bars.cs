@@ -102,7 +102,7 @@ namespace DevExpress.XtraBars
             this.group = group;
         }
 
-        public BarItem Item { get; private set; }
+        internal BarItem Item { get; private set; }
 
         /// <summary>
         /// Moves the focus to this link's button, so the editor being typed in loses it and writes
@@ -151,6 +151,20 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonControl Ribbon { get; set; }
         public FormIconOptions IconOptions { get; private set; }
+
+        // A window is kept within the screen's working area, as Windows keeps it; without a window
+        // manager (Mono under Xvfb) nothing else would, and a designer size wider than the screen
+        // would leave part of the form out of sight.
+        protected override void OnLoad(EventArgs e)
+        {
+            if (TopLevel)
+            {
+                Rectangle area = Screen.FromControl(this).WorkingArea;
+                Size = new Size(Math.Min(Width, area.Width), Math.Min(Height, area.Height));
+                Location = new Point(Math.Max(area.Left, Math.Min(Left, area.Right - Width)), Math.Max(area.Top, Math.Min(Top, area.Bottom - Height)));
+            }
+            base.OnLoad(e);
+        }
     }
 
     public class FormIconOptions
@@ -357,8 +371,8 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowApplicationButton { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
 
-        /// <summary>The page whose groups are shown; the first page until another is chosen.</summary>
-        public RibbonPage SelectedPage
+        // The page whose groups are shown: the first page until another is chosen.
+        private RibbonPage SelectedPage
         {
             get { return selectedPage ?? (Pages.Count > 0 ? Pages[0] : null); }
             set { selectedPage = value; StructureChanged(); }

@@ -158,8 +158,14 @@ namespace DevExpress.XtraEditors
             {
                 BeginUpdate();
                 Items.Clear();
+                int widest = Width;
                 foreach (KeyValuePair<object, string> row in Properties.GetEntries())
+                {
                     Items.Add(new Entry(row.Key, row.Value));
+                    widest = Math.Max(widest, TextRenderer.MeasureText(row.Value ?? "", Font).Width + SystemInformation.VerticalScrollBarWidth + 8);
+                }
+                // The list is as wide as its longest text.
+                DropDownWidth = Math.Max(1, widest);
                 EndUpdate();
             }
             finally

@@ -216,6 +216,7 @@ namespace DevExpress.XtraGrid
         private bool useEmbeddedNavigator;
         private int initCount;
         private bool built;
+        private bool hasDetail;
         private SearchLookUpEdit openLookup;
         private IBindingList watchedSource;
         private string boundProperties;
@@ -379,7 +380,8 @@ namespace DevExpress.XtraGrid
             Rebind(mainGrid, dataSource);
 
             GridLevelNode level = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
-            detailGrid.Visible = splitter.Visible = level != null;
+            hasDetail = level != null;
+            detailGrid.Visible = splitter.Visible = hasDetail;
             if (level != null)
             {
                 detailItemType = RelationItemType(dataSource, level.RelationName);
@@ -441,7 +443,7 @@ namespace DevExpress.XtraGrid
 
         private void DetailSourceListChanged(object sender, ListChangedEventArgs e)
         {
-            if (!built || !detailGrid.Visible || e.ListChangedType != ListChangedType.Reset)
+            if (!built || !hasDetail || e.ListChangedType != ListChangedType.Reset)
                 return;
             string names = Names(ListBindingHelper.GetListItemProperties(detailSource));
             if (names != boundDetailProperties)
@@ -521,7 +523,7 @@ namespace DevExpress.XtraGrid
         // The detail grid shows the focused row's relation collection.
         private void ShowDetail()
         {
-            if (!detailGrid.Visible)
+            if (!hasDetail)
                 return;
             GridLevelNode level = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
             object row = mainGrid.CurrentRow == null ? null : mainGrid.CurrentRow.DataBoundItem;
@@ -540,7 +542,7 @@ namespace DevExpress.XtraGrid
 
         private void ShowPosition()
         {
-            if (!navigator.Visible)
+            if (!useEmbeddedNavigator)
                 return;
             int count = mainGrid.Rows.Count;
             int current = mainGrid.CurrentCell == null ? 0 : mainGrid.CurrentCell.RowIndex + 1;

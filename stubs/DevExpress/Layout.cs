@@ -1,13 +1,14 @@
 // Stands in for DevExpress XtraLayout (DevExpress.XtraLayout, DevExpress.XtraLayout.Utils), built on
 // System.Windows.Forms and written from the project's callers only. A LayoutControl shows each control
 // added to it where the designer put it, draws each visible item's Text as a caption at the left of its
-// control, and follows its own size: items share the width in proportion, and the items along the
-// bottom edge take the height that is gained or lost. When no designer size is known (Root.Size is
-// empty), the control of the first item fills the layout control.
+// control, and follows its own size: in each row of items the controls share the width gained or lost
+// (captions keep theirs), and the items along the bottom edge take the height gained or lost. When no
+// designer size is known (Root.Size is empty), the control of the first item fills the layout control.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
@@ -118,6 +119,7 @@ namespace DevExpress.XtraLayout
         private readonly Panel corner = new Panel();
         private readonly Label emptyLabel = new Label();
         private readonly Dictionary<Control, Rectangle> designBounds = new Dictionary<Control, Rectangle>();
+        private readonly HashSet<Control> shown = new HashSet<Control>();
         private LayoutControlGroup root;
         private SizeF scale = new SizeF(1f, 1f);
         private int initCount;
@@ -226,9 +228,11 @@ namespace DevExpress.XtraLayout
                 // No designer geometry: the first item's control fills the layout control.
                 if (placed.Count > 0)
                     placed[0].Key.Control.Bounds = ClientRectangle;
+                ShowControls(placed);
                 return;
             }
             RecordDesignBounds(placed);
+            ShowControls(placed);
 
             // Designer units become pixels through the form's automatic scaling (a wider font
             // under Mono makes everything wider).
@@ -262,27 +266,55 @@ namespace DevExpress.XtraLayout
             int offsetX = needH ? hScroll.Value : 0;
             int offsetY = needV ? vScroll.Value : 0;
 
-            // Across, every item keeps its share of the width; down, the items along the bottom
-            // edge take the height gained or lost.
+            // Across, each row of items (same top and height) spans what it spanned in the designer,
+            // scaled to the width; captions and padding keep their size and the row's controls share
+            // the rest in proportion to their designer widths. Down, the items along the bottom edge
+            // take the height gained or lost.
             double factor = (layoutWidth - 2 * marginX) / (right * sx);
             int extraHeight = layoutHeight - (int)(design.Height * sy);
-            foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
+            int designMargin = (design.Width - right) / 2;
+            foreach (var row in placed.GroupBy(e => new { e.Value.Top, e.Value.Height }))
             {
-                Control control = entry.Key.Control;
-                Rectangle item = entry.Value;
-                Rectangle was = designBounds[control];
-                double itemLeft = marginX + item.Left * sx * factor;
-                double itemRight = marginX + item.Right * sx * factor;
-                // The space the designer left between the item's edges and its control (caption,
-                // padding) keeps its scaled size.
-                double insetLeft = (was.Left - (design.Width - right) / 2 - item.Left) * sx;
-                double insetRight = (item.Right + (design.Width - right) / 2 - was.Right) * sx;
-                int left = (int)Math.Round(itemLeft + insetLeft);
-                int controlWidth = Math.Max(10, (int)Math.Round(itemRight - insetRight) - left);
-                int top = (int)Math.Round(was.Top * sy);
-                int controlHeight = (int)Math.Round(was.Height * sy) + (item.Bottom == bottom ? extraHeight : 0);
-                control.Bounds = new Rectangle(left - offsetX, top - offsetY, controlWidth, Math.Max(10, controlHeight));
+                var items = row.OrderBy(e => e.Value.Left).ToList();
+                double start = marginX + items[0].Value.Left * sx * factor;
+                double end = marginX + items[items.Count - 1].Value.Right * sx * factor;
+                double fixedWidth = 0, controlsWidth = 0;
+                for (int i = 0; i < items.Count; i++)
+                {
+                    Rectangle was = designBounds[items[i].Key.Control];
+                    fixedWidth += (items[i].Value.Width - was.Width) * sx;
+                    if (i > 0)
+                        fixedWidth += (items[i].Value.Left - items[i - 1].Value.Right) * sx * factor;
+                    controlsWidth += was.Width;
+                }
+                double share = controlsWidth <= 0 ? 0 : Math.Max(0, end - start - fixedWidth) / controlsWidth;
+                double x = start;
+                for (int i = 0; i < items.Count; i++)
+                {
+                    Rectangle item = items[i].Value;
+                    Control control = items[i].Key.Control;
+                    Rectangle was = designBounds[control];
+                    if (i > 0)
+                        x += (item.Left - items[i - 1].Value.Right) * sx * factor;
+                    double insetLeft = (was.Left - designMargin - item.Left) * sx;
+                    double insetRight = (item.Right + designMargin - was.Right) * sx;
+                    int left = (int)Math.Round(x + insetLeft);
+                    int controlWidth = Math.Max(10, (int)Math.Round(was.Width * share));
+                    int top = (int)Math.Round(was.Top * sy);
+                    int controlHeight = (int)Math.Round(was.Height * sy) + (item.Bottom == bottom ? extraHeight : 0);
+                    control.Bounds = new Rectangle(left - offsetX, top - offsetY, controlWidth, Math.Max(10, controlHeight));
+                    x = left + controlWidth + insetRight;
+                }
             }
+        }
+
+        // The layout shows the control of each of its items once, when it first places it (a form
+        // put in an item becomes visible there); a control hidden after that stays hidden.
+        private void ShowControls(List<KeyValuePair<LayoutControlItem, Rectangle>> placed)
+        {
+            foreach (KeyValuePair<LayoutControlItem, Rectangle> entry in placed)
+                if (shown.Add(entry.Key.Control))
+                    entry.Key.Control.Visible = true;
         }
 
         // The designer's bounds of the controls, in designer units, taken before the layout first

@@ -1,78 +1,49 @@
 // Stands in for DevExpress XtraBars Navigation (DevExpress.XtraBars.Navigation), built on
 // System.Windows.Forms and written from the project's callers only. An AccordionControl lists its
-// elements from the top: a group as a header that folds its elements in and out, an item as a flat
-// button; a click on either raises the element's Click with the element as sender.
+// elements from the top, each as a flat button with the element's Text; a click raises the element's
+// Click with the element as sender.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum ElementStyle { Group, Item }
-
     public class AccordionControlElementCollection : List<AccordionControlElement>
     {
-        private readonly Action changed;
+        private readonly AccordionControl owner;
 
-        internal AccordionControlElementCollection(Action changed)
+        internal AccordionControlElementCollection(AccordionControl owner)
         {
-            this.changed = changed;
-        }
-
-        public new void Add(AccordionControlElement element)
-        {
-            base.Add(element);
-            changed();
+            this.owner = owner;
         }
 
         public new void AddRange(IEnumerable<AccordionControlElement> elements)
         {
             base.AddRange(elements);
-            changed();
+            owner.Changed();
         }
     }
 
     public class AccordionControlElement
     {
-        internal AccordionControl control;
+        internal AccordionControl owner;
         private string text;
-        private bool expanded;
-        private ElementStyle style;
-
-        public AccordionControlElement()
-        {
-            Elements = new AccordionControlElementCollection(Changed);
-        }
-
-        public AccordionControlElement(ElementStyle style)
-            : this()
-        {
-            this.style = style;
-        }
 
         public string Name { get; set; }
+
+        /// <summary>Kept for the caller (the main window keeps the name of the form to open here).</summary>
         public object Tag { get; set; }
-        public AccordionControlElementCollection Elements { get; private set; }
 
         public string Text
         {
             get { return text; }
-            set { text = value; Changed(); }
-        }
-
-        public ElementStyle Style
-        {
-            get { return style; }
-            set { style = value; Changed(); }
-        }
-
-        /// <summary>Whether a group shows its elements.</summary>
-        public bool Expanded
-        {
-            get { return expanded; }
-            set { expanded = value; Changed(); }
+            set
+            {
+                text = value;
+                if (owner != null)
+                    owner.Changed();
+            }
         }
 
         public event EventHandler Click;
@@ -83,25 +54,17 @@ namespace DevExpress.XtraBars.Navigation
             if (handler != null)
                 handler(this, EventArgs.Empty);
         }
-
-        private void Changed()
-        {
-            if (control != null)
-                control.Changed();
-        }
     }
 
-    public class AccordionControl : Control, ISupportInitialize
+    public class AccordionControl : Control
     {
         private const int RowHeight = 28;
-        private const int Indent = 16;
 
-        private int initCount;
         private readonly Panel list = new Panel();
 
         public AccordionControl()
         {
-            Elements = new AccordionControlElementCollection(Changed);
+            Elements = new AccordionControlElementCollection(this);
             list.Dock = DockStyle.Fill;
             list.AutoScroll = true;
             Controls.Add(list);
@@ -109,74 +72,32 @@ namespace DevExpress.XtraBars.Navigation
 
         public AccordionControlElementCollection Elements { get; private set; }
 
-        public void BeginInit()
-        {
-            initCount++;
-        }
-
-        public void EndInit()
-        {
-            if (initCount > 0)
-                initCount--;
-            Changed();
-        }
-
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            Changed();
-        }
-
         internal void Changed()
         {
-            if (initCount > 0)
-                return;
             list.SuspendLayout();
-            foreach (Control old in new List<Control>(GetControls()))
+            while (list.Controls.Count > 0)
             {
+                Control old = list.Controls[0];
                 list.Controls.Remove(old);
                 old.Dispose();
             }
             int y = 0;
-            AddRows(Elements, 0, ref y);
-            list.ResumeLayout(true);
-        }
-
-        private IEnumerable<Control> GetControls()
-        {
-            foreach (Control c in list.Controls)
-                yield return c;
-        }
-
-        private void AddRows(IEnumerable<AccordionControlElement> elements, int level, ref int y)
-        {
-            foreach (AccordionControlElement element in elements)
+            foreach (AccordionControlElement element in Elements)
             {
-                element.control = this;
-                // A group folds in and out only when it has elements of its own.
-                bool group = element.Style == ElementStyle.Group && element.Elements.Count > 0;
+                element.owner = this;
                 Button row = new Button();
                 row.FlatStyle = FlatStyle.Flat;
                 row.FlatAppearance.BorderSize = 0;
                 row.TextAlign = ContentAlignment.MiddleLeft;
-                row.Text = (group ? (element.Expanded ? "▾ " : "▸ ") : "") + element.Text;
-                if (group)
-                    row.Font = new Font(Font, FontStyle.Bold);
-                row.Bounds = new Rectangle(level * Indent, y, Math.Max(40, list.ClientSize.Width - level * Indent), RowHeight);
+                row.Text = element.Text;
+                row.Bounds = new Rectangle(0, y, Math.Max(40, list.ClientSize.Width), RowHeight);
                 row.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
                 AccordionControlElement clicked = element;
-                row.Click += delegate
-                {
-                    clicked.RaiseClick();
-                    // Folding rebuilds the rows, so it waits until this button's click is over.
-                    if (clicked.Style == ElementStyle.Group && clicked.Elements.Count > 0)
-                        BeginInvoke((MethodInvoker)delegate { clicked.Expanded = !clicked.Expanded; });
-                };
+                row.Click += delegate { clicked.RaiseClick(); };
                 list.Controls.Add(row);
                 y += RowHeight;
-                if (group && element.Expanded)
-                    AddRows(element.Elements, level + 1, ref y);
             }
+            list.ResumeLayout(true);
         }
     }
 }

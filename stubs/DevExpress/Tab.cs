@@ -71,29 +71,16 @@ namespace DevExpress.XtraTab
         public int Count { get { return list.Count; } }
         public XtraTabPage this[int index] { get { return list[index]; } }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
-        public int IndexOf(XtraTabPage page) { return list.IndexOf(page); }
-        public bool Contains(XtraTabPage page) { return list.Contains(page); }
+        internal int IndexOf(XtraTabPage page) { return list.IndexOf(page); }
 
         public void Add(XtraTabPage page)
         {
             list.Add(page);
             owner.PageAdded(page);
         }
-
-        public void AddRange(XtraTabPage[] pages)
-        {
-            foreach (XtraTabPage page in pages)
-                Add(page);
-        }
-
-        public void Remove(XtraTabPage page)
-        {
-            if (list.Remove(page))
-                owner.PageRemoved(page);
-        }
     }
 
-    public class XtraTabControl : Control, ISupportInitialize
+    public class XtraTabControl : Control
     {
         private const int HeaderHeight = 24;
         private const int CloseSize = 12;
@@ -130,9 +117,6 @@ namespace DevExpress.XtraTab
         /// <summary>Raised by a page's close button; the args are a ClosePageButtonEventArgs.</summary>
         public event EventHandler CloseButtonClick;
 
-        public void BeginInit() { }
-        public void EndInit() { }
-
         internal void PageAdded(XtraTabPage page)
         {
             page.owner = this;
@@ -142,18 +126,9 @@ namespace DevExpress.XtraTab
             PagesChanged();
         }
 
-        internal void PageRemoved(XtraTabPage page)
-        {
-            page.owner = null;
-            Controls.Remove(page);
-            if (selected == page)
-                selected = null;
-            PagesChanged();
-        }
-
         internal void PagesChanged()
         {
-            if (selected != null && (!selected.PageVisible || selected.owner != this))
+            if (selected != null && !selected.PageVisible)
             {
                 // The next visible page, else the one before, takes the place of a hidden one.
                 int at = TabPages.IndexOf(selected);
@@ -215,7 +190,7 @@ namespace DevExpress.XtraTab
                 {
                     EventHandler handler = CloseButtonClick;
                     if (handler != null)
-                        handler(this, new ClosePageButtonEventArgs(header.Key, header.Key));
+                        handler(this, new ClosePageButtonEventArgs(header.Key));
                 }
                 else
                 {
@@ -260,13 +235,10 @@ namespace DevExpress.XtraTab.ViewInfo
 {
     public class ClosePageButtonEventArgs : EventArgs
     {
-        public ClosePageButtonEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        public ClosePageButtonEventArgs(XtraTabPage page)
         {
-            PrevPage = prevPage;
             Page = page;
         }
-
-        public XtraTabPage PrevPage { get; private set; }
 
         /// <summary>The page whose close button was clicked.</summary>
         public XtraTabPage Page { get; private set; }
