@@ -20,8 +20,7 @@ namespace calleZo.Tests
     {
         private readonly string tag = "S" + Guid.NewGuid().ToString("N").Substring(0, 9);
         private readonly List<Form> forms = new List<Form>();
-        private readonly Timer answerer = new Timer { Interval = 100 };
-        private int questions;
+        private readonly MessageBoxAnswerer answerer = new MessageBoxAnswerer("No");
 
         public SalesOrdersTests()
         {
@@ -41,22 +40,13 @@ namespace calleZo.Tests
                 db.SalesOrders.Add(order);
                 db.SaveChanges();
             }
-            answerer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    questions++;
-                    Click(Find<Button>(box).First(b => b.Text == "No"));
-                }
-            };
-            answerer.Start();
         }
 
         public void Dispose()
         {
             foreach (Form form in Enumerable.Reverse(forms).Where(f => !f.IsDisposed))
                 form.Close();
-            Pump(200);
+            Ui.Pump(200);
             answerer.Dispose();
             using (var db = new gallenexDB())
             {
@@ -70,23 +60,21 @@ namespace calleZo.Tests
         public void OrdersShowCustomerAndLinesAndDoubleClickOpensTheOrder()
         {
             var list = Show(new SalesOrders());
-            var grids = Find<DataGridView>(list).ToList();
+            var grids = Ui.Find<DataGridView>(list).ToList();
             DataGridView orders = grids[0], lines = grids[1];
-            int row = Enumerable.Range(0, orders.Rows.Count).Single(r => Text(orders, r, "Κωδικός") == tag);
-            Assert.Equal("Πελάτης " + tag, Text(orders, row, "Πελάτης"));
+            int row = Enumerable.Range(0, orders.Rows.Count).Single(r => Ui.Text(orders, r, "Κωδικός") == tag);
+            Assert.Equal("Πελάτης " + tag, Ui.Text(orders, row, "Πελάτης"));
 
             Rectangle cell = orders.GetCellDisplayRectangle(0, row, false);
             Point middle = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
-            Click(orders, middle);
-            Assert.Equal(new[] { tag + "1", tag + "2" }, Enumerable.Range(0, lines.Rows.Count).Select(r => Text(lines, r, "Κωδικός Είδους")));
-            Assert.Equal("Είδος " + tag + "2", Text(lines, 1, "Περιγραφή Είδους"));
+            Ui.Click(orders, middle);
+            Assert.Equal(new[] { tag + "1", tag + "2" }, Enumerable.Range(0, lines.Rows.Count).Select(r => Ui.Text(lines, r, "Κωδικός Είδους")));
+            Assert.Equal("Είδος " + tag + "2", Ui.Text(lines, 1, "Περιγραφή Είδους"));
 
-            Click(orders, middle, true);
-            var editor = Application.OpenForms.OfType<SalesOrderDataObject>().Single();
-            forms.Add(editor);
+            var editor = OpenOrder(list);
             Assert.Equal(tag, ((salesOrder)editor.currentItem).code);
             Assert.Same(list.dbContext, editor.dbContext);
-            Assert.Equal(0, questions);
+            Assert.Empty(answerer.Captions);
         }
 
         [Fact]
@@ -95,17 +83,17 @@ namespace calleZo.Tests
             var db = new gallenexDB();
             var order = db.SalesOrders.Include(o => o.salesOrderLines).Single(o => o.code == tag);
             var editor = Show(new SalesOrderDataObject { dbContext = db, currentItem = order });
-            var lines = Find<DataGridView>(editor).First();
-            var byNumber = Enumerable.Range(0, lines.Rows.Count).OrderBy(r => Text(lines, r, "ΑΑ")).ToList();
-            Assert.Equal(new[] { tag + "1", tag + "2" }, byNumber.Select(r => Text(lines, r, "Κωδικός Είδους")));
-            Assert.Equal("Είδος " + tag + "1", Text(lines, byNumber[0], "Περιγραφή Είδους"));
-            Assert.Equal("Τεμάχιο " + tag, Text(lines, byNumber[1], "1 Μονάδα Μέτρησης"));
+            var lines = Ui.Find<DataGridView>(editor).First();
+            var byNumber = Enumerable.Range(0, lines.Rows.Count).OrderBy(r => Ui.Text(lines, r, "ΑΑ")).ToList();
+            Assert.Equal(new[] { tag + "1", tag + "2" }, byNumber.Select(r => Ui.Text(lines, r, "Κωδικός Είδους")));
+            Assert.Equal("Είδος " + tag + "1", Ui.Text(lines, byNumber[0], "Περιγραφή Είδους"));
+            Assert.Equal("Τεμάχιο " + tag, Ui.Text(lines, byNumber[1], "1 Μονάδα Μέτρησης"));
 
-            var comments = Find<DevExpress.XtraEditors.TextEdit>(editor).Single(t => t.Name == "textEdit1");
+            var comments = Ui.Find<DevExpress.XtraEditors.TextEdit>(editor).Single(t => t.Name == "textEdit1");
             Assert.Equal("αρχικό", comments.Text);
-            Click(comments, new Point(5, 5));
+            Ui.Click(comments, new Point(5, 5));
             comments.Text = "αλλαγμένο σχόλιο";
-            Click(Find<Button>(editor).Single(b => b.Text == "Save"));
+            Ui.Click(Ui.Find<Button>(editor).Single(b => b.Text == "Save"));
 
             using (var check = new gallenexDB())
                 Assert.Equal("αλλαγμένο σχόλιο", check.SalesOrders.Single(o => o.code == tag).comments);
@@ -115,52 +103,134 @@ namespace calleZo.Tests
         private T Show<T>(T form) where T : Form
         {
             forms.Add(form);
-            form.StartPosition = FormStartPosition.Manual;
-            form.Location = Point.Empty;
-            form.Show();
-            Pump(500);
-            return form;
+            return Ui.Show(form);
         }
 
-        private static string Text(DataGridView grid, int row, string header)
+        /// <summary>
+        /// Double-clicks the test's order in SalesOrders, which opens it in the editor.
+        /// </summary>
+        private SalesOrderDataObject OpenOrder(SalesOrders list = null)
         {
-            var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == header);
-            return Convert.ToString(grid.Rows[row].Cells[column.Index].FormattedValue);
+            var orders = Ui.Find<DataGridView>(list ?? Show(new SalesOrders())).First();
+            int row = Enumerable.Range(0, orders.Rows.Count).Single(r => Ui.Text(orders, r, "Κωδικός") == tag);
+            Rectangle cell = orders.GetCellDisplayRectangle(0, row, false);
+            Ui.Click(orders, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), true);
+            var editor = Application.OpenForms.OfType<SalesOrderDataObject>().Single(f => ((salesOrder)f.currentItem).code == tag);
+            forms.Add(editor);
+            return editor;
         }
 
-        private static IEnumerable<T> Find<T>(Control parent) where T : Control
+        private static void ClickRibbon(Form editor, string caption)
         {
-            foreach (Control child in parent.Controls)
+            Ui.Click(Ui.Find<Button>(editor, caption));
+        }
+
+        /// <summary>
+        /// Adds a line with the navigator of the lines grid and gives it the item and units of the
+        /// first line, without a line type.
+        /// </summary>
+        private static salesOrderLines AddLine(SalesOrderDataObject editor)
+        {
+            var grid = Ui.Find<DevExpress.XtraGrid.GridControl>(editor).Single();
+            Ui.Click(Ui.Find<Button>(grid, "+"));
+            var lines = (BindingSource)grid.DataSource;
+            var first = (salesOrderLines)lines[0];
+            var line = (salesOrderLines)lines.Current;
+            line.lineNum = 3;
+            line.itemID = first.itemID;
+            line.measurementUnitAID = line.measurementUnitBID = line.measurementUnitTransID = first.measurementUnitAID;
+            return line;
+        }
+
+        private int SavedLines()
+        {
+            using (var db = new gallenexDB())
+                return db.SalesOrderLines.Count(l => l.salesOrder.code == tag);
+        }
+
+        [Fact]
+        public void SaveStoresAnEditedLineAndAnAddedOneWithoutLineType()
+        {
+            var editor = OpenOrder();
+            ((salesOrder)editor.currentItem).salesOrderLines.Single(l => l.lineNum == 1).aqty = 7;
+            AddLine(editor);
+            ClickRibbon(editor, "Save");
+
+            using (var db = new gallenexDB())
             {
-                if (child is T)
-                    yield return (T)child;
-                foreach (T inner in Find<T>(child))
-                    yield return inner;
+                var lines = db.SalesOrderLines.Where(l => l.salesOrder.code == tag).OrderBy(l => l.lineNum).ToList();
+                Assert.Equal(new[] { 7.0, 2, 0 }, lines.Select(l => l.aqty));
+                Assert.Null(lines[2].lineTypeID);
             }
+            Assert.Empty(answerer.Captions);
         }
 
-        // The window messages of a left click (down, up) or a double click (down, up, double, up).
-        private static void Click(Control control, Point? at = null, bool twice = false)
+        [Fact]
+        public void SaveAndNewShowsANewOrderThatIsNotSavedWithoutCustomer()
         {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            Point p = at ?? new Point(control.Width / 2, control.Height / 2);
-            int[] messages = twice ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 };
-            foreach (int message in messages)
-            {
-                var m = Message.Create(control.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)((p.Y << 16) | p.X));
-                wndProc.Invoke(control, new object[] { m });
-            }
-            Pump(300);
+            var editor = OpenOrder();
+            string next;
+            using (var db = new gallenexDB())
+                next = db.Database.SqlQuery<string>("GetLastOrderCode").Single();
+            ClickRibbon(editor, "Save And New");
+            Assert.Equal(next, Ui.Find<DevExpress.XtraEditors.TextEdit>(editor, "ctrlCode").Text);
+
+            answerer.Button = "OK";
+            ClickRibbon(editor, "Save");
+            answerer.Button = "No";
+            Assert.Equal(new[] { "Catch - BaseDataObject" }, answerer.Captions);
+            using (var db = new gallenexDB())
+                Assert.Equal(0, db.SalesOrders.Count(o => o.code == next));
         }
 
-        private static void Pump(int milliseconds)
+        [Fact]
+        public void ResetChangesKeepsAnAddedLineFromBeingSaved()
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
+            var editor = OpenOrder();
+            AddLine(editor);
+            ClickRibbon(editor, "Reset Changes");
+            ClickRibbon(editor, "Save");
+
+            Assert.Equal(2, SavedLines());
+        }
+
+        [Fact]
+        public void DeleteRemovesTheOrderAndItsLinesAndCloses()
+        {
+            var editor = OpenOrder();
+            ClickRibbon(editor, "Delete");
+
+            Assert.True(editor.IsDisposed);
+            Assert.Equal(0, SavedLines());
+            using (var db = new gallenexDB())
+                Assert.Equal(0, db.SalesOrders.Count(o => o.code == tag));
+        }
+
+        [Fact]
+        public void CustomerFieldsShowTheOrdersCustomerAndTheChosenOneIsSaved()
+        {
+            using (var db = new gallenexDB())
             {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
+                var city = db.Cities.Single(c => c.code == tag);
+                db.Customers.Add(new customer { code = tag + "B", description = "Άλλος " + tag, email = "b@" + tag, city = city });
+                db.SaveChanges();
             }
+            var editor = OpenOrder();
+            Func<string, string> shown = name => Ui.Find<DevExpress.XtraEditors.TextEdit>(editor, name).Text;
+            var lookup = Ui.Find<DevExpress.XtraEditors.SearchLookUpEdit>(editor, "ctrlCustomerCode");
+            Assert.Equal(tag, lookup.Text);
+            Assert.Equal("Πελάτης " + tag, shown("ctrlCustomerDesc"));
+            Assert.Equal("Πόλη", shown("ctrlCity"));
+            Assert.Equal("Χώρα " + tag, shown("ctrlCountry"));
+
+            lookup.Focus();
+            lookup.SelectedIndex = lookup.Items.Cast<object>().ToList().FindIndex(x => x.ToString() == tag + "B");
+            Assert.Equal("Άλλος " + tag, shown("ctrlCustomerDesc"));
+            Assert.Equal("b@" + tag, shown("ctrlEmail"));
+            ClickRibbon(editor, "Save");
+
+            using (var db = new gallenexDB())
+                Assert.Equal(tag + "B", db.SalesOrders.Single(o => o.code == tag).customer.code);
         }
     }
 }

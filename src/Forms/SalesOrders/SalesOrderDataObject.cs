@@ -42,6 +42,10 @@ namespace calleZo.Forms.SalesOrders
         /// </summary>
         private void SalesOrderDataObject_Load(object sender, EventArgs e)
         {
+            // The customers are loaded before the order is bound, so that the order's customer is
+            // found when the customer lookup receives its customerID.
+            dbContext.Customers.OrderBy(x => x.code).Load();
+            this.customerBindingSource.DataSource = dbContext.Customers.Local.ToBindingList();
             // The header editors (code and comments) bind through this source. The designer only
             // gave it the salesOrder type, so nothing shows until the real entity is assigned
             // here.
@@ -66,6 +70,23 @@ namespace calleZo.Forms.SalesOrders
             this.itemBindingSource.DataSource = dbContext.Items.Local.ToBindingList();
             this.measurementUnitBindingSource.DataSource = dbContext.MeasurementUnits.Local.ToBindingList();
             this.salesOrdersLinesTypeBindingSource.DataSource = dbContext.SalesOrdersLinesTypes.Local.ToBindingList();
+        }
+
+        /// <summary>
+        /// The read-only customer fields show the customer chosen in the lookup, or nothing.
+        /// </summary>
+        private void ctrlCustomerCode_EditValueChanged(object sender, EventArgs e)
+        {
+            customer chosen = dbContext.Customers.Local.FirstOrDefault(x => x.ID.Equals(ctrlCustomerCode.EditValue));
+            ctrlCustomerDesc.EditValue = chosen?.description;
+            ctrlEmail.EditValue = chosen?.email;
+            ctrlPhone.EditValue = chosen?.phone1;
+            ctrlAddress.EditValue = chosen?.street;
+            ctrlAddressNbr.EditValue = chosen?.number;
+            ctrlArea.EditValue = chosen?.cityArea;
+            ctrlCity.EditValue = chosen?.city.description;
+            ctrlCountry.EditValue = chosen?.city.region.country.description;
+            ctrlPostalCode.EditValue = chosen?.postalCode;
         }
 
         #endregion Implementation
@@ -153,6 +174,7 @@ namespace calleZo.Forms.SalesOrders
             this.colLineType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repSalesOrderLineType = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
             this.salesOrdersLinesTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.customerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.repSalesOrderLineTypeView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colRepSalesOrderLineTypeID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRepSalesOrderLineTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -203,6 +225,7 @@ namespace calleZo.Forms.SalesOrders
             ((System.ComponentModel.ISupportInitialize)(this.repMesUnitView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSalesOrderLineType)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.salesOrdersLinesTypeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSalesOrderLineTypeView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
@@ -372,15 +395,24 @@ namespace calleZo.Forms.SalesOrders
             // 
             // ctrlCustomerCode
             // 
+            this.ctrlCustomerCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.salesOrderBindingSource, "customerID", true));
             this.ctrlCustomerCode.Location = new System.Drawing.Point(118, 60);
             this.ctrlCustomerCode.MenuManager = this.mainRibbonControl;
             this.ctrlCustomerCode.Name = "ctrlCustomerCode";
             this.ctrlCustomerCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctrlCustomerCode.Properties.DataSource = this.customerBindingSource;
+            this.ctrlCustomerCode.Properties.DisplayMember = "code";
             this.ctrlCustomerCode.Properties.PopupView = this.searchLookUpEdit1View;
+            this.ctrlCustomerCode.Properties.ValueMember = "ID";
             this.ctrlCustomerCode.Size = new System.Drawing.Size(160, 20);
             this.ctrlCustomerCode.StyleController = this.layoutControl1;
             this.ctrlCustomerCode.TabIndex = 8;
+            this.ctrlCustomerCode.EditValueChanged += new System.EventHandler(this.ctrlCustomerCode_EditValueChanged);
+            // 
+            // customerBindingSource
+            // 
+            this.customerBindingSource.DataSource = typeof(calleZo.Data.customer);
             // 
             // searchLookUpEdit1View
             // 
@@ -1121,6 +1153,7 @@ namespace calleZo.Forms.SalesOrders
             ((System.ComponentModel.ISupportInitialize)(this.repMesUnitView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSalesOrderLineType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.salesOrdersLinesTypeBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSalesOrderLineTypeView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
@@ -1186,6 +1219,7 @@ namespace calleZo.Forms.SalesOrders
         private DevExpress.XtraGrid.Views.Grid.GridView repMesUnitView;
         private DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit repSalesOrderLineType;
         private System.Windows.Forms.BindingSource salesOrdersLinesTypeBindingSource;
+        private System.Windows.Forms.BindingSource customerBindingSource;
         private DevExpress.XtraGrid.Views.Grid.GridView repSalesOrderLineTypeView;
         private DevExpress.XtraGrid.Columns.GridColumn colRepSalesOrderLineTypeID;
         private DevExpress.XtraGrid.Columns.GridColumn colRepSalesOrderLineTypeCode;
