@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using calleZo.Data;
+using calleZo.Forms.Main;
 using calleZo.Forms.SalesOrders;
 using Xunit;
 
@@ -98,6 +99,28 @@ namespace calleZo.Tests
             using (var check = new gallenexDB())
                 Assert.Equal("αλλαγμένο σχόλιο", check.SalesOrders.Single(o => o.code == tag).comments);
             db.Dispose();
+        }
+
+        [Fact]
+        public void MainWindowOpensSalesOrdersInATabWhoseCloseSavesPendingChanges()
+        {
+            var main = Show(new MainForm());
+            Ui.Click(Ui.Find<Button>(main, "Παραγγελίες Πωλήσεων"));
+            var tabs = Ui.Find<DevExpress.XtraTab.XtraTabControl>(main).Single();
+            var page = tabs.TabPages[0];
+            Assert.Equal("Παραγγελίες Πωλήσεων", page.Text);
+            var list = (SalesOrders)page.Controls[0].Controls[4];
+            list.dbContext.SalesOrders.Local.Single(o => o.code == tag).comments = "από την καρτέλα";
+
+            // The X at the right end of the tab's header.
+            answerer.Button = "Yes";
+            Ui.Click(tabs, new Point(TextRenderer.MeasureText(page.Text, tabs.Font).Width + 24, 13));
+            answerer.Button = "No";
+
+            Assert.False(page.PageVisible);
+            Assert.Equal(new[] { "Confirmation" }, answerer.Captions);
+            using (var db = new gallenexDB())
+                Assert.Equal("από την καρτέλα", db.SalesOrders.Single(o => o.code == tag).comments);
         }
 
         private T Show<T>(T form) where T : Form

@@ -5,6 +5,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The tests drive windows and answer message boxes on screen: one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace calleZo.Tests
 {
     /// <summary>

@@ -556,8 +556,13 @@ namespace DevExpress.XtraGrid
             IBindingList list = dataSource as IBindingList;
             if (source != null)
             {
-                source.AddNew();
+                object added = source.AddNew();
                 source.EndEdit();
+                // Mono's BindingSource does not end the new row on the list itself, so a list that
+                // holds new rows apart until then (a context's Local list) is told here.
+                ICancelAddNew pending = source.List as ICancelAddNew;
+                if (pending != null)
+                    pending.EndNew(source.IndexOf(added));
             }
             else if (list != null && list.AllowNew)
             {
