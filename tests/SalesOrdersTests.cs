@@ -123,6 +123,18 @@ namespace calleZo.Tests
                 Assert.Equal("από την καρτέλα", db.SalesOrders.Single(o => o.code == tag).comments);
         }
 
+        [Fact]
+        public void SaveDeletesALineRemovedWithTheNavigator()
+        {
+            var editor = OpenOrder();
+            var grid = Ui.Find<DevExpress.XtraGrid.GridControl>(editor).Single();
+            Ui.Click(Ui.Find<Button>(grid, "-"));
+            ClickRibbon(editor, "Save");
+
+            Assert.Empty(answerer.Captions);
+            Assert.Equal(1, SavedLines());
+        }
+
         private T Show<T>(T form) where T : Form
         {
             forms.Add(form);

@@ -57,6 +57,16 @@ namespace calleZo.Data
         }
 
         /// <summary>
+        /// A line taken out of its order's lines belongs to no order, so the save deletes it.
+        /// </summary>
+        public override int SaveChanges()
+        {
+            foreach (var line in ChangeTracker.Entries<salesOrderLines>().Where(x => (x.State == EntityState.Modified || x.State == EntityState.Added) && x.Entity.salesOrder == null).ToList())
+                line.State = EntityState.Deleted;
+            return base.SaveChanges();
+        }
+
+        /// <summary>
         /// Saves only entities of TEntity or types derived from it. Other pending changes are held
         /// back and are still pending afterwards. Returns the count from SaveChanges.
         /// </summary>
