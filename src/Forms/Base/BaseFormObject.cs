@@ -130,9 +130,9 @@ namespace calleZo.Forms.Base
             if (this.bbiDelete.Links.Count == 1)
             {
                 dbContext.Set(System.Data.Entity.Core.Objects.ObjectContext.GetObjectType(currentItem.GetType())).Remove(currentItem);
-                this.currentItem.save(dbContext);
-                // The record is gone, so the form closes.
-                this.Close();
+                // Once the record is gone, the form closes.
+                if (this.currentItem.save(dbContext))
+                    this.Close();
             }
         }
 
