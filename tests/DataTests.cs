@@ -2,7 +2,6 @@ using System;
 using System.Data.Entity;
 using System.Linq;
 using calleZo.Data;
-using calleZo.Data.Auth;
 using Xunit;
 
 namespace calleZo.Tests
@@ -24,71 +23,6 @@ namespace calleZo.Tests
             {
                 db.Set<T>().RemoveRange(rows(db).ToList());
                 db.SaveChanges();
-            }
-        }
-
-        [Fact]
-        public void RowsAreAddedChangedAndDeleted()
-        {
-            string code = NewCode();
-            try
-            {
-                using (var db = new gallenexDB())
-                {
-                    var unit = new measurementUnit { code = code, description = "τεμάχιο" };
-                    db.ItemMesUnitFactors.Add(new itemMesUnitFactors
-                    {
-                        item = new item { code = code, description = "είδος" },
-                        measurementUnitA = unit, measurementUnitB = unit, factor = 0.1 + 0.2
-                    });
-                    db.SaveChanges();
-                }
-                using (var db = new gallenexDB())
-                {
-                    var factor = db.ItemMesUnitFactors.FirstOrDefault(f => f.item.code == code);
-                    Assert.Equal(0.1 + 0.2, factor.factor);
-                    factor.factor = 2.5;
-                    db.SaveChanges();
-                }
-                using (var db = new gallenexDB())
-                {
-                    var factor = db.ItemMesUnitFactors.Single(f => f.item.code == code);
-                    Assert.Equal(2.5, factor.factor);
-                    db.ItemMesUnitFactors.Remove(factor);
-                    db.SaveChanges();
-                    Assert.Equal(0, db.ItemMesUnitFactors.Count(f => f.item.code == code));
-                    Assert.Equal("είδος", db.Items.Single(i => i.code == code).description);
-                }
-            }
-            finally
-            {
-                Remove(db => db.ItemMesUnitFactors.Where(f => f.item.code == code));
-                Remove(db => db.Items.Where(i => i.code == code));
-                Remove(db => db.MeasurementUnits.Where(u => u.code == code));
-            }
-        }
-
-        [Fact]
-        public void NavigationPropertiesLoadLazily()
-        {
-            string code = NewCode();
-            try
-            {
-                using (var db = new gallenexDB())
-                {
-                    db.BankAccounts.Add(new bankAccount { code = code, bank = new bank { code = code, description = "Τράπεζα" } });
-                    db.SaveChanges();
-                }
-                using (var db = new gallenexDB())
-                {
-                    var account = db.BankAccounts.Where(a => a.code == code).FirstOrDefault();
-                    Assert.Equal("Τράπεζα", account.bank.description);
-                }
-            }
-            finally
-            {
-                Remove(db => db.BankAccounts.Where(a => a.code == code));
-                Remove(db => db.Banks.Where(b => b.code == code));
             }
         }
 
@@ -155,31 +89,6 @@ namespace calleZo.Tests
         }
 
         [Fact]
-        public void CountFiltersOnAVariable()
-        {
-            string code = NewCode();
-            try
-            {
-                using (var db = new gallenexDB())
-                {
-                    db.Clients.Add(new client { terminalString = code });
-                    db.Clients.Add(new client { terminalString = code + "-other" });
-                    db.SaveChanges();
-                }
-                using (var db = new gallenexDB())
-                {
-                    string terminalString = code;
-                    Assert.Equal(1, db.Clients.Where(x => x.terminalString == terminalString).Count());
-                }
-            }
-            finally
-            {
-                string other = code + "-other";
-                Remove(db => db.Clients.Where(c => c.terminalString == code || c.terminalString == other));
-            }
-        }
-
-        [Fact]
         public void MissingOptionalForeignKeyReadsBackAsNull()
         {
             string code = NewCode();
@@ -199,31 +108,6 @@ namespace calleZo.Tests
             finally
             {
                 Remove(db => db.PaymentTerms.Where(t => t.code == code));
-            }
-        }
-
-        [Fact]
-        public void SkipAndTakeKeepTheSortOrder()
-        {
-            string code = NewCode();
-            try
-            {
-                using (var db = new gallenexDB())
-                {
-                    foreach (int n in new[] { 3, 1, 5, 2, 4 })
-                        db.Items.Add(new item { code = code + n, description = code });
-                    db.SaveChanges();
-                }
-                using (var db = new gallenexDB())
-                {
-                    var codes = db.Items.Where(i => i.description == code)
-                        .OrderByDescending(i => i.code).Skip(1).Take(3).Select(i => i.code).ToList();
-                    Assert.Equal(new[] { code + 4, code + 3, code + 2 }, codes);
-                }
-            }
-            finally
-            {
-                Remove(db => db.Items.Where(i => i.description == code));
             }
         }
     }

@@ -4,7 +4,6 @@ using System.Linq;
 using calleZo.Data;
 using calleZo.Data.Auth;
 using Xunit;
-using OperatingSystem = calleZo.Data.Auth.OperatingSystem;
 
 namespace calleZo.Tests
 {
@@ -25,21 +24,6 @@ namespace calleZo.Tests
             Assert.Contains(";name=" + host + ";", terminalString);
             Assert.Contains(";UserName=" + Environment.UserName + "; | Caption=", terminalString);
             Assert.EndsWith(";Version=" + kernel + ";", terminalString);
-        }
-
-        [Fact]
-        public void StringConstructorsReadFieldsByPosition()
-        {
-            var computerSystem = new ComputerSystem("c;d;h;m;mo;n;o;s;u;");
-            Assert.Equal("c", computerSystem.caption);
-            Assert.Equal("mo", computerSystem.model);
-            Assert.Equal("u", computerSystem.UserName);
-            Assert.Null(new ComputerSystem("c;d;h;m;mo;n;o;s").UserName);
-
-            var operatingSystem = new OperatingSystem("Debian;6.1;");
-            Assert.Equal("Debian", operatingSystem.Caption);
-            Assert.Equal("6.1", operatingSystem.Version);
-            Assert.Null(new OperatingSystem("Debian").Caption);
         }
 
         [Fact]

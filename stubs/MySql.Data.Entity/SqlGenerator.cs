@@ -32,7 +32,6 @@ namespace MySql.Data.Entity
         // One SELECT being built. Columns null means SELECT * over the row From makes.
         private class Select
         {
-            public bool Distinct;
             public List<string> Columns;
             public string From;
             public Row Row;
@@ -40,13 +39,10 @@ namespace MySql.Data.Entity
             public string GroupBy;
             public string OrderBy;
             public string Limit;
-            public string Offset;
 
             public override string ToString()
             {
                 var sql = new StringBuilder("SELECT ");
-                if (Distinct)
-                    sql.Append("DISTINCT ");
                 sql.Append(Columns == null ? "*" : string.Join(", ", Columns));
                 sql.Append(" FROM ").Append(From);
                 if (Where != null)
@@ -55,10 +51,8 @@ namespace MySql.Data.Entity
                     sql.Append(" GROUP BY ").Append(GroupBy);
                 if (OrderBy != null)
                     sql.Append(" ORDER BY ").Append(OrderBy);
-                if (Limit != null || Offset != null)
-                    sql.Append(" LIMIT ").Append(Limit ?? "18446744073709551615");
-                if (Offset != null)
-                    sql.Append(" OFFSET ").Append(Offset);
+                if (Limit != null)
+                    sql.Append(" LIMIT ").Append(Limit);
                 return sql.ToString();
             }
         }
@@ -168,7 +162,7 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Project:
                 {
                     var project = (DbProjectExpression)e;
-                    Select s = Bind(project.Input, x => x.Columns == null && !x.Distinct);
+                    Select s = Bind(project.Input, x => x.Columns == null);
                     var names = ((RowType)project.Projection.ResultType.EdmType).Properties;
                     var values = ((DbNewInstanceExpression)project.Projection).Arguments;
                     s.Columns = values.Select((v, i) => Scalar(v) + " AS " + Quote(names[i].Name)).ToList();
@@ -183,15 +177,6 @@ namespace MySql.Data.Entity
                     return s;
                 }
 
-                case DbExpressionKind.Skip:
-                {
-                    var skip = (DbSkipExpression)e;
-                    Select s = Bind(skip.Input, IsPlain);
-                    s.OrderBy = OrderBy(skip.SortOrder);
-                    s.Offset = Scalar(skip.Count);
-                    return s;
-                }
-
                 case DbExpressionKind.Limit:
                 {
                     var limit = (DbLimitExpression)e;
@@ -201,15 +186,6 @@ namespace MySql.Data.Entity
                     if (s.Limit != null)
                         s = Wrap(s, "Limit");
                     s.Limit = Scalar(limit.Limit);
-                    return s;
-                }
-
-                case DbExpressionKind.Distinct:
-                {
-                    Select s = Relational(((DbDistinctExpression)e).Argument);
-                    if (s.Limit != null || s.Offset != null)
-                        s = Wrap(s, "Distinct");
-                    s.Distinct = true;
                     return s;
                 }
 
@@ -228,7 +204,7 @@ namespace MySql.Data.Entity
         // A SELECT * that a WHERE, a projection or a grouping can still be added to.
         private static bool IsPlain(Select s)
         {
-            return s.Columns == null && !s.Distinct && s.Limit == null && s.Offset == null;
+            return s.Columns == null && s.Limit == null;
         }
 
         private Select Bind(DbExpressionBinding binding, Func<Select, bool> canMerge)
@@ -266,7 +242,7 @@ namespace MySql.Data.Entity
         {
             if (inner.Columns == null && inner.Row.Fields != null)
                 throw new NotSupportedException("A join used as a derived table");
-            if (inner.Limit == null && inner.Offset == null)
+            if (inner.Limit == null)
                 inner.OrderBy = null;
             var row = new Row { Alias = alias };
             scope[alias] = row;
@@ -300,20 +276,16 @@ namespace MySql.Data.Entity
         private string Aggregate(DbAggregate aggregate)
         {
             var function = aggregate as DbFunctionAggregate;
-            if (function == null || function.Arguments.Count != 1)
+            if (function == null || function.Distinct || function.Arguments.Count != 1)
                 throw new NotSupportedException("Aggregate " + aggregate);
             string name;
             switch (function.Function.Name)
             {
                 case "Count":
                 case "BigCount": name = "COUNT"; break;
-                case "Sum": name = "SUM"; break;
-                case "Min": name = "MIN"; break;
-                case "Max": name = "MAX"; break;
-                case "Avg": name = "AVG"; break;
                 default: throw new NotSupportedException("Aggregate " + function.Function.Name);
             }
-            return name + "(" + (function.Distinct ? "DISTINCT " : "") + Scalar(function.Arguments[0]) + ")";
+            return name + "(" + Scalar(function.Arguments[0]) + ")";
         }
 
         private Select Join(DbJoinExpression join)
@@ -353,22 +325,8 @@ namespace MySql.Data.Entity
                     return Column(RowOf(property.Instance), property.Property.Name);
                 }
                 case DbExpressionKind.Equals: return Binary(e, " = ");
-                case DbExpressionKind.NotEquals: return Binary(e, " <> ");
-                case DbExpressionKind.LessThan: return Binary(e, " < ");
-                case DbExpressionKind.LessThanOrEquals: return Binary(e, " <= ");
-                case DbExpressionKind.GreaterThan: return Binary(e, " > ");
-                case DbExpressionKind.GreaterThanOrEquals: return Binary(e, " >= ");
                 case DbExpressionKind.And: return Binary(e, " AND ");
                 case DbExpressionKind.Or: return Binary(e, " OR ");
-                case DbExpressionKind.Plus: return Binary(e, " + ");
-                case DbExpressionKind.Minus: return Binary(e, " - ");
-                case DbExpressionKind.Multiply: return Binary(e, " * ");
-                case DbExpressionKind.Divide: return Binary(e, " / ");
-                case DbExpressionKind.Modulo: return Binary(e, " % ");
-                case DbExpressionKind.UnaryMinus:
-                    return "(-" + Scalar(((DbArithmeticExpression)e).Arguments[0]) + ")";
-                case DbExpressionKind.Not:
-                    return "(NOT " + Scalar(((DbNotExpression)e).Argument) + ")";
                 case DbExpressionKind.IsNull:
                     return "(" + Scalar(((DbIsNullExpression)e).Argument) + " IS NULL)";
                 case DbExpressionKind.Case:
@@ -379,8 +337,6 @@ namespace MySql.Data.Entity
                         sql.Append(" WHEN ").Append(Scalar(c.When[i])).Append(" THEN ").Append(Scalar(c.Then[i]));
                     return sql.Append(" ELSE ").Append(Scalar(c.Else)).Append(" END").ToString();
                 }
-                case DbExpressionKind.Cast:
-                    return "CAST(" + Scalar(((DbCastExpression)e).Argument) + " AS " + CastType(e.ResultType) + ")";
                 default:
                     throw new NotSupportedException("Expression " + e.ExpressionKind);
             }
@@ -402,11 +358,8 @@ namespace MySql.Data.Entity
 
         private string Binary(DbExpression e, string op)
         {
-            var binary = e as DbBinaryExpression;
-            if (binary != null)
-                return "(" + Scalar(binary.Left) + op + Scalar(binary.Right) + ")";
-            var arguments = ((DbArithmeticExpression)e).Arguments;
-            return "(" + Scalar(arguments[0]) + op + Scalar(arguments[1]) + ")";
+            var binary = (DbBinaryExpression)e;
+            return "(" + Scalar(binary.Left) + op + Scalar(binary.Right) + ")";
         }
 
         private string Constant(DbConstantExpression constant)
@@ -419,21 +372,6 @@ namespace MySql.Data.Entity
             string name = "p" + Values.Count;
             Values.Add(new MySqlParameter(name, value));
             return "@" + name;
-        }
-
-        private static string CastType(TypeUsage type)
-        {
-            switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Boolean:
-                case PrimitiveTypeKind.Int32:
-                case PrimitiveTypeKind.Int64: return "SIGNED";
-                case PrimitiveTypeKind.Double: return "DOUBLE";
-                case PrimitiveTypeKind.String: return "CHAR";
-                case PrimitiveTypeKind.Guid: return "CHAR(36)";
-                case PrimitiveTypeKind.DateTime: return "DATETIME(6)";
-                default: throw new NotSupportedException("Cast to " + type.EdmType.Name);
-            }
         }
     }
 }
