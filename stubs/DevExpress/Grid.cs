@@ -216,7 +216,7 @@ namespace DevExpress.XtraGrid
         private bool useEmbeddedNavigator;
         private int initCount;
         private bool built;
-        private bool hasDetail;
+        private GridLevelNode detailLevel;
         private SearchLookUpEdit openLookup;
         private IBindingList watchedSource;
         private string boundProperties;
@@ -379,13 +379,12 @@ namespace DevExpress.XtraGrid
             boundProperties = Names(properties);
             Rebind(mainGrid, dataSource);
 
-            GridLevelNode level = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
-            hasDetail = level != null;
-            detailGrid.Visible = splitter.Visible = hasDetail;
-            if (level != null)
+            detailLevel = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
+            detailGrid.Visible = splitter.Visible = detailLevel != null;
+            if (detailLevel != null)
             {
-                detailItemType = RelationItemType(dataSource, level.RelationName);
-                ShowView(detailGrid, (GridView)level.LevelTemplate, ItemProperties(dataSource, level.RelationName));
+                detailItemType = RelationItemType(dataSource, detailLevel.RelationName);
+                ShowView(detailGrid, (GridView)detailLevel.LevelTemplate, ItemProperties(dataSource, detailLevel.RelationName));
                 ShowDetail();
                 boundDetailProperties = Names(ListBindingHelper.GetListItemProperties(detailSource));
                 Rebind(detailGrid, detailSource);
@@ -443,7 +442,7 @@ namespace DevExpress.XtraGrid
 
         private void DetailSourceListChanged(object sender, ListChangedEventArgs e)
         {
-            if (!built || !hasDetail || e.ListChangedType != ListChangedType.Reset)
+            if (!built || detailLevel == null || e.ListChangedType != ListChangedType.Reset)
                 return;
             string names = Names(ListBindingHelper.GetListItemProperties(detailSource));
             if (names != boundDetailProperties)
@@ -523,14 +522,13 @@ namespace DevExpress.XtraGrid
         // The detail grid shows the focused row's relation collection.
         private void ShowDetail()
         {
-            if (!hasDetail)
+            if (detailLevel == null)
                 return;
-            GridLevelNode level = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate is GridView && !string.IsNullOrEmpty(n.RelationName));
             object row = mainGrid.CurrentRow == null ? null : mainGrid.CurrentRow.DataBoundItem;
             object rows = null;
-            if (row != null && level != null)
+            if (row != null)
             {
-                PropertyDescriptor relation = TypeDescriptor.GetProperties(row).Find(level.RelationName, true);
+                PropertyDescriptor relation = TypeDescriptor.GetProperties(row).Find(detailLevel.RelationName, true);
                 rows = relation == null ? null : relation.GetValue(row);
             }
             // Without rows the source gets their type, so the grid keeps the same columns.
@@ -609,8 +607,7 @@ namespace DevExpress.XtraGrid
 
         private static bool CanPick(DataGridView grid, int columnIndex)
         {
-            GridColumn column = columnIndex < 0 || columnIndex >= grid.Columns.Count ? null : grid.Columns[columnIndex].Tag as GridColumn;
-            return column != null && column.ColumnEdit is RepositoryItemSearchLookUpEdit && column.OptionsColumn.AllowEdit;
+            return LookupOf(grid, columnIndex) != null && ((GridColumn)grid.Columns[columnIndex].Tag).OptionsColumn.AllowEdit;
         }
 
         // A lookup cell shows the DisplayMember of the row whose ValueMember is the cell's value.

@@ -25,7 +25,6 @@ namespace MySql.Data.Entity
   <Types>
     <Type Name=""bool"" PrimitiveTypeKind=""Boolean"" />
     <Type Name=""int"" PrimitiveTypeKind=""Int32"" />
-    <Type Name=""bigint"" PrimitiveTypeKind=""Int64"" />
     <Type Name=""double"" PrimitiveTypeKind=""Double"" />
     <Type Name=""guid"" PrimitiveTypeKind=""Guid"" />
     <Type Name=""datetime"" PrimitiveTypeKind=""DateTime"">
@@ -76,7 +75,6 @@ namespace MySql.Data.Entity
             {
                 case PrimitiveTypeKind.Boolean: return Store("bool");
                 case PrimitiveTypeKind.Int32: return Store("int");
-                case PrimitiveTypeKind.Int64: return Store("bigint");
                 case PrimitiveTypeKind.Double: return Store("double");
                 case PrimitiveTypeKind.Guid: return Store("guid");
                 case PrimitiveTypeKind.DateTime: return Store("datetime");

@@ -367,7 +367,7 @@ namespace MySql.Data.Entity
             object value = constant.Value;
             if (!dml && value is bool)
                 return (bool)value ? "1" : "0";
-            if (!dml && (value is int || value is long))
+            if (!dml && value is int)
                 return Convert.ToString(value, CultureInfo.InvariantCulture);
             string name = "p" + Values.Count;
             Values.Add(new MySqlParameter(name, value));
