@@ -7,6 +7,11 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
+            // The link of the previous step is renamed valTypeID; its key and index are made again
+            // below.
+            DropForeignKey("dbo.pintingCalculatorPrms", "valType_ID", "dbo.variableTypes");
+            DropIndex("dbo.pintingCalculatorPrms", new[] { "valType_ID" });
+            RenameColumn(table: "dbo.pintingCalculatorPrms", name: "valType_ID", newName: "valTypeID");
             // Making the link non-null fails if any existing row holds null.
             AlterColumn("dbo.pintingCalculatorPrms", "valTypeID", c => c.Guid(nullable: false));
             CreateIndex("dbo.pintingCalculatorPrms", "valTypeID");

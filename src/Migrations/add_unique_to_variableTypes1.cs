@@ -6,7 +6,8 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Assumes a code column exists.
+            // The previous step dropped the code column; it comes back with a unique index.
+            AddColumn("dbo.variableTypes", "code", c => c.String(maxLength: 1000));
             CreateIndex("dbo.variableTypes", "code", unique: true);
         }
         

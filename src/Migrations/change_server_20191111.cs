@@ -10,6 +10,7 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
+            DropForeignKey("dbo.customers", "cityID", "dbo.cities");
             DropTable("dbo.cities");
             DropTable("dbo.regions");
             DropTable("dbo.countries");

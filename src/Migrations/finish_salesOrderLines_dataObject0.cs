@@ -13,6 +13,8 @@ namespace calleZo.Migrations
         
         public override void Up()
         {
+            DropForeignKey("dbo.salesOrderLines", "lineTypeID", "dbo.SalesOrdersLinesTypes");
+            DropIndex("dbo.salesOrderLines", new[] { "lineTypeID" });
             AlterColumn("dbo.salesOrderLines", "lineTypeID", c => c.Guid());
             CreateIndex("dbo.salesOrderLines", "lineTypeID");
             AddForeignKey("dbo.salesOrderLines", "lineTypeID", "dbo.SalesOrdersLinesTypes", "ID");

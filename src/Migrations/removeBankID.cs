@@ -7,6 +7,8 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
+            DropForeignKey("dbo.bankAccounts", "bankID", "dbo.banks");
+            DropIndex("dbo.bankAccounts", new[] { "bankID" });
             DropColumn("dbo.bankAccounts", "bankID");
         }
         

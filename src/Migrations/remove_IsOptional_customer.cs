@@ -7,6 +7,8 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
+            DropForeignKey("dbo.customers", "cityID", "dbo.cities");
+            DropIndex("dbo.customers", new[] { "cityID" });
             // Fails if any customer row still has a null cityID, so existing rows need a city
             // first.
             AlterColumn("dbo.customers", "cityID", c => c.Guid(nullable: false));

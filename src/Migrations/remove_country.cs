@@ -7,7 +7,9 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Drops country_ID before any index or foreign key on it is removed here.
+            // The foreign key and index go before their column.
+            DropForeignKey("dbo.regions", "country_ID", "dbo.countries");
+            DropIndex("dbo.regions", new[] { "country_ID" });
             DropColumn("dbo.regions", "country_ID");
         }
         

@@ -7,11 +7,15 @@ namespace calleZo.Migrations
         public override void Up()
         {
             // After this step a city reaches its country only through region_ID.
+            DropForeignKey("dbo.cities", "country_ID", "dbo.countries");
+            DropIndex("dbo.cities", new[] { "country_ID" });
             DropColumn("dbo.cities", "country_ID");
         }
         
         public override void Down()
         {
+            AddColumn("dbo.cities", "country_ID", c => c.Guid());
+            CreateIndex("dbo.cities", "country_ID");
             AddForeignKey("dbo.cities", "country_ID", "dbo.countries", "ID");
         }
     }

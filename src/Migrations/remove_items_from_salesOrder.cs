@@ -7,8 +7,9 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Drops the column directly; the foreign key and index created with it are not dropped
-            // first here.
+            // The foreign key and index created with the column go before it.
+            DropForeignKey("dbo.items", "salesOrder_ID", "dbo.salesOrders");
+            DropIndex("dbo.items", new[] { "salesOrder_ID" });
             DropColumn("dbo.items", "salesOrder_ID");
         }
         

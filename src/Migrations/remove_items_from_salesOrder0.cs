@@ -7,8 +7,9 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Drops the column directly; the foreign key and index created with it are not dropped
-            // first here.
+            // The foreign key and index created with the column go before it.
+            DropForeignKey("dbo.salesOrders", "item_ID", "dbo.items");
+            DropIndex("dbo.salesOrders", new[] { "item_ID" });
             DropColumn("dbo.salesOrders", "item_ID");
         }
         

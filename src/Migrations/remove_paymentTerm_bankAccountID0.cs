@@ -7,6 +7,8 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
+            DropForeignKey("dbo.paymentTerms", "bankAccountID", "dbo.bankAccounts");
+            DropIndex("dbo.paymentTerms", new[] { "bankAccountID" });
             DropColumn("dbo.paymentTerms", "bankAccountID");
         }
         

@@ -7,7 +7,9 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Drops the column directly; the foreign key and index are not dropped first here.
+            // The foreign key and index go before their column.
+            DropForeignKey("dbo.items", "salesOrder_ID", "dbo.salesOrders");
+            DropIndex("dbo.items", new[] { "salesOrder_ID" });
             DropColumn("dbo.items", "salesOrder_ID");
             DropColumn("dbo.salesOrders", "itemID");
         }

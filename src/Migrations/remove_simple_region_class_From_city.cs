@@ -7,8 +7,10 @@ namespace calleZo.Migrations
     {
         public override void Up()
         {
-            // Drops only the column; Down recreates index and foreign key, so rollback restores a
-            // nullable region_ID link.
+            // Drops the column with its foreign key and index; Down recreates them, so rollback
+            // restores a nullable region_ID link.
+            DropForeignKey("dbo.cities", "region_ID", "dbo.regions");
+            DropIndex("dbo.cities", new[] { "region_ID" });
             DropColumn("dbo.cities", "region_ID");
         }
         
