@@ -56,6 +56,7 @@ namespace calleZo.Data
             // The code takes the first value returned by GetLastCustomerCode, or "0" when there
             // are no rows, and is then upper-cased.
             var lresult = dbContext.Database.SqlQuery<string>("GetLastCustomerCode").ToList();
+            dbContext.Dispose();
             if (lresult.Count() > 0)
                 code = lresult[0].ToString();
             else

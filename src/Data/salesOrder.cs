@@ -51,6 +51,7 @@ namespace calleZo.Data
             // The code is the first value from GetLastOrderCode, or "0" when nothing is returned,
             // then upper-cased.
             var lresult = dbContext.Database.SqlQuery<string>("GetLastOrderCode").ToList();
+            dbContext.Dispose();
             if (lresult.Count() > 0)
                 code = lresult[0].ToString();
             else

@@ -23,12 +23,12 @@ namespace calleZo.Data.Auth
         }
 
         /// <summary>
-        /// Takes fields by position: the first is Caption, the second Version. With fewer than two
-        /// fields, both stay null.
+        /// Takes the values of key=value fields by position: the first is Caption, the second
+        /// Version. With fewer than two fields, both stay null.
         /// </summary>
         public OperatingSystem(string OperatingSystemString)
         {
-            string[] systemArray = OperatingSystemString.Split(';');
+            string[] systemArray = OperatingSystemString.Split(';').Select(x => x.Substring(x.IndexOf('=') + 1)).ToArray();
             if (systemArray.Length >= 2)
             {
                 this.Caption = systemArray[0];

@@ -82,12 +82,13 @@ namespace calleZo.Data.Auth
         }
 
         /// <summary>
-        /// Splits on ';' and assigns the first nine fields by position. With fewer than nine
-        /// fields, every property stays null.
+        /// Splits on ';' and assigns the values of the first nine key=value fields by position, as
+        /// getComputerSystemString writes them. With fewer than nine fields, every property stays
+        /// null.
         /// </summary>
         public ComputerSystem(string ComputerSystemString)
         {
-            string[] computerSystemArray = ComputerSystemString.Split(';');
+            string[] computerSystemArray = ComputerSystemString.Split(';').Select(x => x.Substring(x.IndexOf('=') + 1)).ToArray();
             if (computerSystemArray.Length >= 9)
             {
                 this.caption = computerSystemArray[0];

@@ -31,7 +31,7 @@ namespace calleZo.Data.Auth
 
         /// <summary>
         /// Reuses the client whose terminalString equals this workstation's. Otherwise it adds a
-        /// new client and starts saving it.
+        /// new client and saves it.
         /// </summary>
         private client GetClient(gallenexDB dbContext)
         {
@@ -43,7 +43,7 @@ namespace calleZo.Data.Auth
                 returnValue = new client();
                 returnValue.terminalString = terminalString;
                 dbContext.Clients.Add(returnValue);
-                var saveTask=dbContext.SaveChangesAsync();
+                dbContext.SaveChanges();
             }
             else
                 returnValue = dbContext.Clients.Where(x => x.terminalString == terminalString).FirstOrDefault();
