@@ -78,6 +78,13 @@ namespace DevExpress.XtraTab
             list.Add(page);
             owner.PageAdded(page);
         }
+
+        public void Remove(XtraTabPage page)
+        {
+            list.Remove(page);
+            owner.Controls.Remove(page);
+            page.owner = null;
+        }
     }
 
     public class XtraTabControl : Control

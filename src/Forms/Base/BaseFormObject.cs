@@ -199,6 +199,7 @@ namespace calleZo.Forms.Base
             Type oType = Type.GetType(target.Tag.ToString());
 
             form = AddFormTabObject(oType, mainTabControl);
+            this.Cursor = Cursors.Default;
 
             return form;
         }
@@ -289,7 +290,8 @@ namespace calleZo.Forms.Base
         }
 
         /// <summary>
-        /// Closing a tab only hides the page; the page stays in TabPages.
+        /// Closing a tab hides the page, offers the pending changes of its form for saving, then
+        /// removes the page and disposes it with its form.
         /// </summary>
         public static void mainTabControl_CloseButtonClick(object sender, EventArgs e)
         {
@@ -307,6 +309,8 @@ namespace calleZo.Forms.Base
             // Utility gets the context of the form in the closed tab.
             calleZo.CodeUtils.Utility u = new CodeUtils.Utility(form.dbContext);
             u.askForChanges();
+            (sender as DevExpress.XtraTab.XtraTabControl).TabPages.Remove(tmpPage);
+            tmpPage.Dispose();
 
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using calleZo.Forms.Base;
 
 namespace calleZo.Forms.Main
@@ -17,7 +16,6 @@ namespace calleZo.Forms.Main
         private void accordionElement_Click(object sender, EventArgs e)
         {
             AddFormTabObject(sender, e, mainTabControl);
-            this.Cursor = Cursors.Default;
         }
     }
 }

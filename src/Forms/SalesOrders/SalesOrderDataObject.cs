@@ -56,17 +56,14 @@ namespace calleZo.Forms.SalesOrders
             if ((currentItem as salesOrder).salesOrderLines == null)
                 (currentItem as salesOrder).salesOrderLines = new System.Collections.Generic.List<salesOrderLines>();
             salesOrderLinesBindingSource.DataSource = (currentItem as salesOrder).salesOrderLines;
-            // The three LoadAsync calls are not awaited, so the form appears before the lookup
-            // rows arrive. Rows are added to each DbSet's Local cache as each query finishes.
-            // Unfinished tasks also mean a failed query raises no error here.
-            dbContext.Items.OrderBy(x => x.code).LoadAsync();
-            dbContext.MeasurementUnits.OrderBy(x => x.code).LoadAsync();
-            dbContext.SalesOrdersLinesTypes.OrderBy(x => x.code).LoadAsync();
-            // Binding to Local.ToBindingList, not to a query result, lets the lookups fill in as
-            // the async loads complete. The list stays in sync with the context, so entities
-            // attached later also appear. The item, unit and line-type editors use ID as their
-            // ValueMember. Until the rows arrive, cells holding an itemID, unit ID or lineTypeID
-            // match nothing and show the empty NullText.
+            // The three loads run one after the other on the one context, so a failed query
+            // raises its error here.
+            dbContext.Items.OrderBy(x => x.code).Load();
+            dbContext.MeasurementUnits.OrderBy(x => x.code).Load();
+            dbContext.SalesOrdersLinesTypes.OrderBy(x => x.code).Load();
+            // Binding to Local.ToBindingList, not to a query result, keeps the lookups in sync
+            // with the context, so entities attached later also appear. The item, unit and
+            // line-type editors use ID as their ValueMember.
             this.itemBindingSource.DataSource = dbContext.Items.Local.ToBindingList();
             this.measurementUnitBindingSource.DataSource = dbContext.MeasurementUnits.Local.ToBindingList();
             this.salesOrdersLinesTypeBindingSource.DataSource = dbContext.SalesOrdersLinesTypes.Local.ToBindingList();

@@ -157,6 +157,7 @@ namespace calleZo.Forms.SalesOrders
             this.colRepItemCodeID.AppearanceHeader.Options.UseTextOptions = true;
             this.colRepItemCodeID.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colRepItemCodeID.Caption = "ID";
+            this.colRepItemCodeID.FieldName = "ID";
             this.colRepItemCodeID.Name = "colRepItemCodeID";
             // 
             // colRepItemCodeCode
@@ -164,6 +165,7 @@ namespace calleZo.Forms.SalesOrders
             this.colRepItemCodeCode.AppearanceHeader.Options.UseTextOptions = true;
             this.colRepItemCodeCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colRepItemCodeCode.Caption = "Κωδικός";
+            this.colRepItemCodeCode.FieldName = "code";
             this.colRepItemCodeCode.Name = "colRepItemCodeCode";
             this.colRepItemCodeCode.Visible = true;
             this.colRepItemCodeCode.VisibleIndex = 0;
@@ -173,6 +175,7 @@ namespace calleZo.Forms.SalesOrders
             this.colRepItemCodeDesc.AppearanceHeader.Options.UseTextOptions = true;
             this.colRepItemCodeDesc.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colRepItemCodeDesc.Caption = "Περιγραφή";
+            this.colRepItemCodeDesc.FieldName = "description";
             this.colRepItemCodeDesc.Name = "colRepItemCodeDesc";
             this.colRepItemCodeDesc.Visible = true;
             this.colRepItemCodeDesc.VisibleIndex = 1;

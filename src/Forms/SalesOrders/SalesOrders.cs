@@ -13,14 +13,13 @@ namespace calleZo.Forms.SalesOrders
         public SalesOrders()
         {
             InitializeComponent();
-            // The loads are started without being awaited, so the grids are bound to the Local
-            // collections before the queries finish; rows appear as each load completes because
-            // ToBindingList tracks Local.
-            dbContext.SalesOrders.OrderBy(x => x.activationDate).LoadAsync();
-            dbContext.SalesOrderLines.OrderBy(x => x.lineNum).LoadAsync();
-            dbContext.Items.OrderBy(x => x.description).LoadAsync();
-            dbContext.Customers.OrderBy(x => x.description).LoadAsync();
-            dbContext.MeasurementUnits.OrderBy(x => x.description).LoadAsync();
+            // The loads run one after the other on the one context, before the grids are bound to
+            // the Local collections; ToBindingList tracks Local.
+            dbContext.SalesOrders.OrderBy(x => x.activationDate).Load();
+            dbContext.SalesOrderLines.OrderBy(x => x.lineNum).Load();
+            dbContext.Items.OrderBy(x => x.description).Load();
+            dbContext.Customers.OrderBy(x => x.description).Load();
+            dbContext.MeasurementUnits.OrderBy(x => x.description).Load();
 
             // Binding to Local lets the salesOrderLines relation supply the detail rows from the
             // same tracked entities.
