@@ -166,12 +166,9 @@ namespace calleZo.Forms.Base
             // Type.GetType needs an assembly-qualified name unless the type is in the calling
             // assembly or mscorlib. An unknown name gives null, and the main overload then throws
             // when it creates the instance.
-            BaseFormObject form = new BaseFormObject();
             Type oType = Type.GetType(formName);
 
-            form = AddFormTabObject(oType, mainTabControl);
-
-            return form;
+            return AddFormTabObject(oType, mainTabControl);
         }
 
         /// <summary>
@@ -186,15 +183,14 @@ namespace calleZo.Forms.Base
             BaseFormObject form = new BaseFormObject();
 
             // The accordion element's Tag holds the type name of the form to open.
-            var tmpAccordControlElement = sender as DevExpress.XtraBars.Navigation.AccordionControlElement;
+            var target = sender as DevExpress.XtraBars.Navigation.AccordionControlElement;
 
             // For any other sender, an unattached BaseFormObject is returned and no tab is added.
-            if (tmpAccordControlElement == null)
+            if (target == null)
                 return form;
 
             this.Cursor = Cursors.WaitCursor;
 
-            DevExpress.XtraBars.Navigation.AccordionControlElement target = sender as DevExpress.XtraBars.Navigation.AccordionControlElement;
             // Tag must be non-null here, or ToString throws.
             Type oType = Type.GetType(target.Tag.ToString());
 
@@ -302,9 +298,7 @@ namespace calleZo.Forms.Base
             tmpPage.PageVisible = false;
             // This assumes the page's first control is the layout control and that its child at
             // index 4 is a BaseForm. Any other order or type leaves form null.
-            var tmpF = tmpPage.Controls[0].Controls[4];
-
-            var form = tmpF as BaseForm;
+            var form = tmpPage.Controls[0].Controls[4] as BaseForm;
 
             // Utility gets the context of the form in the closed tab.
             calleZo.CodeUtils.Utility u = new CodeUtils.Utility(form.dbContext);

@@ -40,11 +40,11 @@ namespace calleZo.Forms.SalesOrders
             // handled first.
             utility.askForChanges();
 
-            var y = new SalesOrderDataObject();
+            var frm = new SalesOrderDataObject();
             // The detail window gets this form's context, so both see the same tracked entities.
-            y.dbContext = this.dbContext;
-            y.currentItem = current;
-            y.Show();
+            frm.dbContext = this.dbContext;
+            frm.currentItem = current;
+            frm.Show();
 
             Cursor = Cursors.Default;
         }
