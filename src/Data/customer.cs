@@ -58,7 +58,7 @@ namespace calleZo.Data
             var lresult = dbContext.Database.SqlQuery<string>("GetLastCustomerCode").ToList();
             dbContext.Dispose();
             if (lresult.Count() > 0)
-                code = lresult[0].ToString();
+                code = lresult[0];
             else
                 code = "0";
             code = code.ToUpper();

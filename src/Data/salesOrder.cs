@@ -53,7 +53,7 @@ namespace calleZo.Data
             var lresult = dbContext.Database.SqlQuery<string>("GetLastOrderCode").ToList();
             dbContext.Dispose();
             if (lresult.Count() > 0)
-                code = lresult[0].ToString();
+                code = lresult[0];
             else
                 code = "0";
             code = code.ToUpper();

@@ -42,10 +42,8 @@ namespace calleZo.Data.Auth
         /// </summary>
         public string getOperatingSystemString()
         {
-            string operatingSystemString = string.Empty;
-            operatingSystemString = "Caption=" + this.Caption+";"
-                                    +"Version=" + this.Version+";";
-            return operatingSystemString;
+            return "Caption=" + this.Caption+";"
+                   +"Version=" + this.Version+";";
         }
 
         /// <summary>

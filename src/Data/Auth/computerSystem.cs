@@ -46,8 +46,7 @@ namespace calleZo.Data.Auth
         /// </summary>
         public string getComputerSystemString()
         {
-            string computerSystemString=string.Empty;
-            computerSystemString = "caption=" + this.caption +
+            return "caption=" + this.caption +
                                     ";domain=" + this.domain +
                                     ";DNSHostName=" + this.DNSHostName +
                                     ";manufacturer=" + this.manufacturer +
@@ -56,7 +55,6 @@ namespace calleZo.Data.Auth
                                     ";primaryOwnerName=" + this.primaryOwnerName +
                                     ";systemType=" + this.systemType +
                                     ";UserName=" + this.UserName + ";";
-            return computerSystemString;
         }
 
         public void setComputerSystemProps()
