@@ -1,4 +1,3 @@
-using System.Data.Entity.Migrations;
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Migrations;
